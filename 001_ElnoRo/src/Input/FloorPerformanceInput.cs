@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+using AlveRen;
+using System.Text;
+using static AlveRen.FloorPerformance;
+using FlexCel.Core;
+
+namespace ElnoRo.Input {
+    internal class FloorPerformanceInput : AbsExcelWritable {
+
+        public FloorPerformanceInput(FloorPerformance pFloorPerformance, bool bMetric) {
+            TABLE_NAME = "GenericAPIScriptTables.FloorPerformanceInputTable";
+            m_TableInfo = AddFloorPerformance(pFloorPerformance, bMetric);
+        }
+
+        /// <summary>
+        /// Shared with FloorPerformancesInput, which adds an FCIndex key to the returned table.
+        /// </summary>
+        public static Dictionary<string, string> AddFloorPerformance(FloorPerformance pFloorPerformance, bool bMetric) {
+            // Get an encoding object for Windows-1252
+            Encoding ansiEncoding = Encoding.GetEncoding(1252);
+            Dictionary<string, string> aTable = new Dictionary<string, string>();
+
+            aTable.Add("DeckingThickness", Converter.FloatToString(pFloorPerformance.deckingThickness));
+            aTable.Add("Blocking", pFloorPerformance.blocking.ToString());
+            aTable.Add("CeilingType", pFloorPerformance.ceilingType.ToString());
+            aTable.Add("Decking", pFloorPerformance.decking.ToString());
+            aTable.Add("DeckingAttachment", pFloorPerformance.deckingAttachment.ToString());
+            aTable.Add("PerpendicularPartitions", pFloorPerformance.perpendicularPartitions.ToString());
+            aTable.Add("PouredFloor", pFloorPerformance.pouredFloor.ToString());
+            aTable.Add("Repetitive", pFloorPerformance.repetitive.ToString());
+            aTable.Add("Strapping", pFloorPerformance.strapping.ToString());
+            aTable.Add("ApplyOfficeSafeLoad", pFloorPerformance.applyOfficeSafeLoad.ToString());
+            aTable.Add("ApplyGarageFloorLoad", pFloorPerformance.applyGarageFloorLoad.ToString());
+            // The row counts are added only when strapping or blocking is present. As a result the
+            // number of keys varies between floor performances.
+            if (pFloorPerformance.strapping != FloorPerformance.StrappingTypeEnum.NONE) {
+                aTable.Add("RowsOfStrapping", pFloorPerformance.rowsOfStrapping.ToString());
+            }
+            if (pFloorPerformance.blocking != FloorPerformance.BlockingPlyEnum.NONE) {
+                aTable.Add("RowsOfBlocking", pFloorPerformance.rowsOfBlocking.ToString());
+            }
+
+            aTable.Add("EnableBeamVibration", pFloorPerformance.enableBeamVibration.ToString());
+
+            return aTable;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using AlveRen;
+using ElnoRo;
+using System.Collections.Generic;
+using static AlveRen.FloorPerformance;
+
+namespace ElnoRo.Input {
+    internal class FloorPerformancesInput : AbsExcelMultiLineTable {
+
+        public FloorPerformancesInput(FloorPayload pFloorPayload, bool bMetric = true) {
+            TABLE_NAME = "GenericAPIScriptTables.FloorPerformancesInputTable";
+
+            int nIndex = 0;
+            foreach (FloorContainer item in pFloorPayload.containerColl) {
+                // The keys can differ from container to container. The writer takes its columns
+                // from the first record, so a record missing one of those keys makes it throw.
+                Dictionary<string, string> aTable = FloorPerformanceInput.AddFloorPerformance(item.floorPerformance, bMetric);
+                aTable.Add("FCIndex", nIndex.ToString());
+                m_TableMultiLineInfo.Add(aTable);
+                nIndex++;
+            }
+        }
+    }
+}
