@@ -1,0 +1,25 @@
+using System;
+using System.Linq;
+
+namespace BackEndHost
+{
+    /// <summary>
+    /// Does the desktop program's part for each hosted job: one command a job, reading the input
+    /// named on the command line and calling the part's entry point.
+    /// </summary>
+    internal static partial class Program
+    {
+        [STAThread]
+        private static int Main(string[] pArgs)
+        {
+            string lCommand = pArgs.Length > 0 ? pArgs[0] : "";
+            string[] lArgs = pArgs.Skip(1).ToArray();
+            switch (lCommand)
+            {
+                default:
+                    Console.Error.WriteLine("usage: BackEndHost <command> [arguments] (see README.md)");
+                    return 2;
+            }
+        }
+    }
+}
