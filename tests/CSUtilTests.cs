@@ -5,6 +5,7 @@ using Xunit;
 
 namespace BackEnd.Tests
 {
+    [Collection("Registry")]
     public class CSUtilTests
     {
         [Fact]

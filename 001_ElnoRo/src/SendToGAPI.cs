@@ -174,7 +174,7 @@ namespace ElnoRo
                     {
                         Support lsupport = pMember.horizontalMemberPayload.supportColl[i];
                         // Only bearing supports longer than 0.3556 count as long bearings.
-                        if (lsupport.supportType == Support.SupportTypeEnum.BEARING
+                        if (lsupport.supportType == Support.SupportTypeEnum.WALL
                             && lsupport.supportLength > .3556)
                         {
                             AddFullySupportedLongBearingSheet(pReportHeader, pMember, pXlsFile, i, file);

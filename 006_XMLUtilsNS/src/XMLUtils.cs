@@ -322,7 +322,8 @@ namespace XMLUtilsNS
                 // which should be the series separator...
                 series_separator = productName.IndexOf("-");
             }
-            series = productName.Substring(0, series_separator);
+            // A name with neither, such as "ITS", is its own series.
+            series = series_separator < 0 ? productName : productName.Substring(0, series_separator);
 
             // Check if the part number maps to a different series name
             newSeries = s_hangerSeriesMap[series];

@@ -16,6 +16,12 @@ namespace BackEndHost
             string[] lArgs = pArgs.Skip(1).ToArray();
             switch (lCommand)
             {
+                case "convertdb": return ConvertDb(lArgs);
+                case "update": return CalcUpdate(lArgs);
+                case "xls": return ElnoRoXls(lArgs);
+                case "floor": return ElnoRoFloor(lArgs);
+                case "xml": return ElnoRoXml(lArgs);
+                case "schema": return ElnoRoSchema(lArgs);
                 default:
                     Console.Error.WriteLine("usage: BackEndHost <command> [arguments] (see README.md)");
                     return 2;

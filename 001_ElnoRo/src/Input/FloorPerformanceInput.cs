@@ -34,7 +34,7 @@ namespace ElnoRo.Input {
             aTable.Add("ApplyGarageFloorLoad", pFloorPerformance.applyGarageFloorLoad.ToString());
             // The row counts are added only when strapping or blocking is present. As a result the
             // number of keys varies between floor performances.
-            if (pFloorPerformance.strapping != FloorPerformance.StrappingTypeEnum.NONE) {
+            if (pFloorPerformance.strapping != FloorPerformance.StrappingTypeEnum.ST_NONE) {
                 aTable.Add("RowsOfStrapping", pFloorPerformance.rowsOfStrapping.ToString());
             }
             if (pFloorPerformance.blocking != FloorPerformance.BlockingPlyEnum.NONE) {

@@ -38,8 +38,8 @@ namespace ElnoRo.Input
                 loadRowInfo.Add("Start", Converter.DoubleToString(pLoad.start));
                 loadRowInfo.Add("End", Converter.DoubleToString(pLoad.end));
                 loadRowInfo.Add("LoadComponentType", pLoadComp.loadComponentTypeEnum + "");
-                loadRowInfo.Add("StartValue", Converter.DoubleToString(pLoadComp.startValue));
-                loadRowInfo.Add("EndValue", Converter.DoubleToString(pLoadComp.endValue));
+                loadRowInfo.Add("StartValue", Converter.FloatToString(pLoadComp.startValue));
+                loadRowInfo.Add("EndValue", Converter.FloatToString(pLoadComp.endValue));
                 loadRowInfo.Add("SideLoadType", pLoad.sideLoadTypeEnum + "");
                 loadRowInfo.Add("LoadHistory", pLoad.loadHistoryEnum + "");
                 loadRowInfo.Add("ReferenceRight", pLoad.bReferenceRight + "");

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using AlveRen;
-using ElnoRo.Utility;
 
 namespace ElnoRo.Input
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using AlveRen;
-using AlveRen.Utility;
 
 namespace ElnoRo.Input
 {

@@ -13,7 +13,7 @@ namespace ElnoRo.Output
         public FloorRecommendationSolution(FloorPayload fp, FloorSolution fs, bool bIsMetric = true)
         {
             TABLE_NAME = "GenericAPIScriptTables.FloorRecommendationResults";
-            foreach (FloorRecommendation fr in fs.recommendationColl.Where(x => x.type == FloorRecommendationType.SHEATING))
+            foreach (FloorRecommendation fr in fs.recommendationColl.Where(x => x.type == FloorRecommendationType.RT_Sheating))
             {
                 // GUIDs are compared as converted strings. FindIndex gives -1 when no container
                 // matches, and that -1 is written as the index.

@@ -33,7 +33,7 @@ namespace ElnoRo.Sheet
             AlveRen.ConnectionInput lConnectionInput = lMember.connectionsInput;
             // A connection table is added only when the member has a connection. A null
             // connectionsInput throws.
-            if (lConnectionInput.connectionType != ConnectionTypeEnum.NONE)
+            if (lConnectionInput.connectionType != ConnectionTypeEnum.NOCONNECTION)
             {
                 Inputs.Add(new ElnoRo.Input.ConnectionInput(lConnectionInput, bMetric));
             }
@@ -62,15 +62,15 @@ namespace ElnoRo.Sheet
             }
             if (file.SpanningSolution.Hole)
             {
-                Outputs.Add(new HoleSolution(lSolution, bMetric));
+                Outputs.Add(new ElnoRo.Output.HoleSolution(lSolution, bMetric));
             }
             if (file.SpanningSolution.Support)
             {
-                Outputs.Add(new SupportSolution(lSolution, bMetric, false));
+                Outputs.Add(new ElnoRo.Output.SupportSolution(lSolution, bMetric, false));
             }
             if (file.SpanningSolution.Cvc && lSolution.horizontalSpanningSolution.cvcSolution != null)
             {
-                Outputs.Add(new CvcSolution(lSolution));
+                Outputs.Add(new ElnoRo.Output.CvcSolution(lSolution));
             }
             if (file.SpanningSolution.MultiPly && lSolution.connectionResults != null)
             {

@@ -55,7 +55,7 @@ namespace ElnoRo.Sheet
             // Bearing results need a non-empty support solution list.
             if (file.SpanningSolution.ColumnBearing && lSolution.columnSolution.supportSolutionColl != null && lSolution.columnSolution.supportSolutionColl.Count > 0)
             {
-                Outputs.Add(new SupportSolution(lSolution, bMetric, true));
+                Outputs.Add(new ElnoRo.Output.SupportSolution(lSolution, bMetric, true));
             }
         }
     }

@@ -1,0 +1,262 @@
+// Stand-in for FlexCel.XlsAdapter.XlsFile of TMS FlexCel (a commercial .xls library that cannot be
+// had here): only the members 001_ElnoRo calls, with 1-based sheets, rows and columns, handing the
+// work on to NPOI's HSSF (.xls) workbook.
+using System;
+using System.IO;
+using FlexCel.Core;
+using NPOI.HSSF.UserModel;
+using NPOI.HSSF.Util;
+using NPOI.SS.UserModel;
+using NPOI.SS.Util;
+
+namespace FlexCel.XlsAdapter
+{
+    /// <summary>
+    /// An .xls workbook opened from a file, edited on its active sheet and saved.
+    /// </summary>
+    public class XlsFile
+    {
+        private readonly HSSFWorkbook fWorkbook;
+        private readonly bool fAllowOverwritingFiles;
+
+        public XlsFile(string pPath, bool pAllowOverwritingFiles)
+        {
+            using (FileStream lStream = new FileStream(pPath, FileMode.Open, FileAccess.Read))
+            {
+                fWorkbook = new HSSFWorkbook(lStream);
+            }
+            fAllowOverwritingFiles = pAllowOverwritingFiles;
+            ActiveSheet = fWorkbook.ActiveSheetIndex + 1;
+        }
+
+        public int ActiveSheet { get; set; }
+
+        public int SheetCount
+        {
+            get { return fWorkbook.NumberOfSheets; }
+        }
+
+        public string SheetName
+        {
+            get { return fWorkbook.GetSheetName(ActiveSheet - 1); }
+            set { fWorkbook.SetSheetName(ActiveSheet - 1, value); }
+        }
+
+        private ISheet Sheet
+        {
+            get { return fWorkbook.GetSheetAt(ActiveSheet - 1); }
+        }
+
+        /// <summary>
+        /// Number of columns in use on the active sheet (0 on a blank sheet).
+        /// </summary>
+        public int ColCount
+        {
+            get
+            {
+                int lCount = 0;
+                for (int i = Sheet.FirstRowNum; i <= Sheet.LastRowNum; i++)
+                {
+                    IRow lRow = Sheet.GetRow(i);
+                    if (lRow != null && lRow.LastCellNum > lCount) lCount = lRow.LastCellNum;
+                }
+                return lCount;
+            }
+        }
+
+        /// <summary>
+        /// A format with the workbook's default font, no fill and no borders.
+        /// </summary>
+        public TFlxFormat GetDefaultFormat
+        {
+            get
+            {
+                IFont lFont = fWorkbook.GetFontAt(0);
+                TFlxFormat lFormat = new TFlxFormat();
+                lFormat.Font.Name = lFont.FontName;
+                lFormat.Font.Size20 = (int)lFont.FontHeight;
+                return lFormat;
+            }
+        }
+
+        /// <summary>
+        /// Inserts count copies of sheet pCopyFrom before sheet pInsertBefore. Copies within this workbook only.
+        /// </summary>
+        public void InsertAndCopySheets(int pCopyFrom, int pInsertBefore, int pCount, XlsFile pSource)
+        {
+            if (pSource != this) throw new NotSupportedException("Sheets are copied within one workbook only.");
+            for (int i = 0; i < pCount; i++)
+            {
+                ISheet lCopy = fWorkbook.CloneSheet(pCopyFrom - 1);
+                fWorkbook.SetSheetOrder(lCopy.SheetName, pInsertBefore - 1 + i);
+            }
+        }
+
+        /// <summary>
+        /// Deletes pCount sheets from the active sheet on.
+        /// </summary>
+        public void DeleteSheet(int pCount)
+        {
+            for (int i = 0; i < pCount; i++)
+            {
+                fWorkbook.RemoveSheetAt(ActiveSheet - 1);
+            }
+            if (ActiveSheet > SheetCount) ActiveSheet = Math.Max(1, SheetCount);
+        }
+
+        public void Save(string pPath)
+        {
+            if (!fAllowOverwritingFiles && File.Exists(pPath)) throw new IOException("The file " + pPath + " already exists.");
+            if (SheetCount > 0)
+            {
+                for (int i = 0; i < SheetCount; i++) fWorkbook.GetSheetAt(i).IsSelected = false;
+                fWorkbook.SetActiveSheet(ActiveSheet - 1);
+                fWorkbook.SetSelectedTab(ActiveSheet - 1);
+            }
+            using (FileStream lStream = new FileStream(pPath, FileMode.Create, FileAccess.Write))
+            {
+                fWorkbook.Write(lStream);
+            }
+        }
+
+        public void SetCellValue(int pRow, int pCol, object pValue, int pXf)
+        {
+            SetCell(GetCell(pRow, pCol), pValue, fWorkbook.GetCellStyleAt(pXf));
+        }
+
+        public void SetCellFormat(int pRow1, int pCol1, int pRow2, int pCol2, int pXf)
+        {
+            for (int r = pRow1; r <= pRow2; r++)
+            {
+                for (int c = pCol1; c <= pCol2; c++)
+                {
+                    GetCell(r, c).CellStyle = fWorkbook.GetCellStyleAt(pXf);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Merging a single cell leaves it as it is.
+        /// </summary>
+        public void MergeCells(int pRow1, int pCol1, int pRow2, int pCol2)
+        {
+            if (pRow1 == pRow2 && pCol1 == pCol2) return;
+            Sheet.AddMergedRegion(new CellRangeAddress(pRow1 - 1, pRow2 - 1, pCol1 - 1, pCol2 - 1));
+        }
+
+        /// <summary>
+        /// Adds the format to the workbook and returns its index.
+        /// </summary>
+        public int AddFormat(TFlxFormat pFormat)
+        {
+            IFont lFont = fWorkbook.CreateFont();
+            lFont.FontName = pFormat.Font.Name;
+            lFont.FontHeight = pFormat.Font.Size20;
+            lFont.Color = pFormat.Font.Color.IsAutomatic ? HSSFColor.COLOR_NORMAL : ColorIndex(pFormat.Font.Color);
+
+            ICellStyle lStyle = fWorkbook.CreateCellStyle();
+            lStyle.SetFont(lFont);
+            if (pFormat.FillPattern.Pattern == TFlxPatternStyle.Solid)
+            {
+                lStyle.FillPattern = FillPattern.SolidForeground;
+                lStyle.FillForegroundColor = ColorIndex(pFormat.FillPattern.FgColor);
+                lStyle.FillBackgroundColor = ColorIndex(pFormat.FillPattern.BgColor);
+            }
+            lStyle.BorderTop = BorderStyleOf(pFormat.Borders.Top);
+            lStyle.TopBorderColor = ColorIndex(pFormat.Borders.Top.Color);
+            lStyle.BorderBottom = BorderStyleOf(pFormat.Borders.Bottom);
+            lStyle.BottomBorderColor = ColorIndex(pFormat.Borders.Bottom.Color);
+            return lStyle.Index;
+        }
+
+        /// <summary>
+        /// Inserts pCount copies of pRange at pDestRow, pDestCol; with ShiftRangeRight the cells of the
+        /// destination rows from pDestCol on move right to make room. An empty range inserts nothing.
+        /// </summary>
+        public void InsertAndCopyRange(TXlsCellRange pRange, int pDestRow, int pDestCol, int pCount, TFlxInsertMode pInsertMode)
+        {
+            int lWidth = pRange.Right - pRange.Left + 1;
+            int lHeight = pRange.Bottom - pRange.Top + 1;
+            if (lWidth < 1 || lHeight < 1 || pCount < 1) return;
+
+            // The source is read first, since the shift may move it.
+            object[,] lValues = new object[lHeight, lWidth];
+            ICellStyle[,] lStyles = new ICellStyle[lHeight, lWidth];
+            for (int r = 0; r < lHeight; r++)
+            {
+                IRow lRow = Sheet.GetRow(pRange.Top - 1 + r);
+                for (int c = 0; c < lWidth; c++)
+                {
+                    ICell lCell = lRow == null ? null : lRow.GetCell(pRange.Left - 1 + c);
+                    if (lCell == null) continue;
+                    lValues[r, c] = ValueOf(lCell);
+                    lStyles[r, c] = lCell.CellStyle;
+                }
+            }
+
+            int lShift = lWidth * pCount;
+            for (int r = 0; r < lHeight; r++)
+            {
+                IRow lRow = Sheet.GetRow(pDestRow - 1 + r);
+                for (int c = lRow == null ? -1 : lRow.LastCellNum - 1; c >= pDestCol - 1; c--)
+                {
+                    ICell lCell = lRow.GetCell(c);
+                    if (lCell != null)
+                    {
+                        SetCell(GetCell(pDestRow + r, c + 1 + lShift), ValueOf(lCell), lCell.CellStyle);
+                        lRow.RemoveCell(lCell);
+                    }
+                }
+                for (int k = 0; k < pCount; k++)
+                {
+                    for (int c = 0; c < lWidth; c++)
+                    {
+                        if (lStyles[r, c] != null) SetCell(GetCell(pDestRow + r, pDestCol + k * lWidth + c), lValues[r, c], lStyles[r, c]);
+                    }
+                }
+            }
+        }
+
+        #region NPOI helpers
+
+        private ICell GetCell(int pRow, int pCol)
+        {
+            IRow lRow = Sheet.GetRow(pRow - 1) ?? Sheet.CreateRow(pRow - 1);
+            return lRow.GetCell(pCol - 1) ?? lRow.CreateCell(pCol - 1);
+        }
+
+        private static object ValueOf(ICell pCell)
+        {
+            switch (pCell.CellType)
+            {
+                case CellType.String: return pCell.StringCellValue;
+                case CellType.Numeric: return pCell.NumericCellValue;
+                case CellType.Boolean: return pCell.BooleanCellValue;
+                default: return null;
+            }
+        }
+
+        private static void SetCell(ICell pCell, object pValue, ICellStyle pStyle)
+        {
+            if (pValue == null) pCell.SetBlank();
+            else if (pValue is bool) pCell.SetCellValue((bool)pValue);
+            else if (pValue is string) pCell.SetCellValue((string)pValue);
+            else if (pValue is IConvertible) pCell.SetCellValue(Convert.ToDouble(pValue));
+            else pCell.SetCellValue(pValue.ToString());
+            pCell.CellStyle = pStyle;
+        }
+
+        private short ColorIndex(TExcelColor pColor)
+        {
+            if (pColor.IsAutomatic) return HSSFColor.Automatic.Index;
+            return fWorkbook.GetCustomPalette().FindSimilarColor(pColor.Rgb.R, pColor.Rgb.G, pColor.Rgb.B).Indexed;
+        }
+
+        private static BorderStyle BorderStyleOf(TFlxOneBorder pBorder)
+        {
+            return pBorder.Style == TFlxBorderStyle.Thin ? BorderStyle.Thin : BorderStyle.None;
+        }
+
+        #endregion NPOI helpers
+    }
+}
