@@ -241,9 +241,8 @@ namespace DordeRo {
                                 first = last;
                                 last = temp;
                             }
-                            // A span may start at 0 here, which the PageRange constructor then
-                            // rejects by throwing rather than returning false.
-                            if (first >=0 && last >= 0) {
+                            // Pages are 1-based, so a span starting at 0 fails the parse.
+                            if (first > 0) {
                                 while (first <= last) {
                                     arrayList.Add(first++);
                                 }
@@ -266,9 +265,9 @@ namespace DordeRo {
                                 arrayList.Add(page);
                             }
                             else {
-                                // A zero single page sets the result to false but parsing of later
-                                // entries continues.
+                                // A zero single page fails the parse, whatever entries follow.
                                 state = false;
+                                break;
                             }
                         }
                         else {
@@ -395,8 +394,9 @@ namespace DordeRo {
                 while (counter < this.array.Length - 1) {
                     counter++;
                     if (previous + 1 != this.array[counter]) {
-                        break;
+                        return false;
                     }
+                    previous = this.array[counter];
                 }
                 result = true;
             }

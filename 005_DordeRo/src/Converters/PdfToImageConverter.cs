@@ -93,7 +93,7 @@ namespace DordeRo.Converters {
             if (!string.IsNullOrEmpty(this.OutputDirectory)) {
                 // With overwriting not allowed, a non-empty output directory aborts before any
                 // native work.
-                if (overwriteMode == OverwriteMode.NotAllowed && !CheckOutDirectory(this.OutputDirectory)) {
+                if (overwriteMode == ExistingOutputFileMode.SignalError && !CheckOutDirectory(this.OutputDirectory)) {
                     throw new InvalidOperationException(Properties.Resources.FileAlreadyExists);
                 }
                 tempdir = this.OutputDirectory;

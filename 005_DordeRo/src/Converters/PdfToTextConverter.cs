@@ -148,9 +148,9 @@ namespace DordeRo.Converters
                 useSameDirectory = false;
             }
 
-            // With PreventOverwrites, an existing output file makes the call throw before the
+            // With SignalError, an existing output file makes the call throw before the
             // native converter runs, rather than producing a failed result.
-            if (this.overwriteMode == OverwriteMode.PreventOverwrites && File.Exists(outputFile))
+            if (this.overwriteMode == ExistingOutputFileMode.SignalError && File.Exists(outputFile))
             {
                 throw new InvalidOperationException(DordeRo.Properties.Resources.FileAlreadyExists);
             }

@@ -377,8 +377,8 @@ namespace DordeRo.Converters
         forceInputToTemp = false;
       }
 
-      // Only OverwriteResponses.Never refuses an existing destination here.
-      if (this.overwriteMode == OverwriteResponses.Never && File.Exists(destination)) {
+      // Only ExistingOutputFileMode.SignalError refuses an existing destination here.
+      if (this.overwriteMode == ExistingOutputFileMode.SignalError && File.Exists(destination)) {
         throw new InvalidOperationException(Resources.FileAlreadyExists);
       }
 

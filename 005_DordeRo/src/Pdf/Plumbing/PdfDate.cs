@@ -105,7 +105,8 @@ namespace DordeRo.Pdf.Plumbing {
                    throw new InvalidOperationException(Properties.Resources.ErrorUtcDeltaNotDefined);
                 }
                 // The delta is expected as "+HH'mm'": the sign and hours occupy three characters
-                // and minutes start at index 4; e.g. "-05'30'" gives -5:30.
+                // and minutes start at index 4; the sign applies to both, e.g. "-05'30'" gives
+                // -5:30.
                 if (this.utcDelta[0] != 'Z') {
                     int hh = 0;
                     int mm = 0;
@@ -114,7 +115,7 @@ namespace DordeRo.Pdf.Plumbing {
                     if (int.TryParse(this.utcDelta.Substring(0, 3), out hh) && hh >= -24 && hh <= 24 ) {
                         ts = new TimeSpan(hh, 0, 0);
                         if (int.TryParse(this.utcDelta.Substring(4, 2), out mm) && mm >= 0 && mm <= 60) {
-                            ts = new TimeSpan(hh, mm, 0);
+                            ts = new TimeSpan(hh, this.utcDelta[0] == '-' ? -mm : mm, 0);
                         }
                     }
                 }
