@@ -10,7 +10,7 @@ namespace DordeRo
     {
         /// <summary>No product.</summary>
         Undefined = 0,
-        /// <summary>The Solid PDF to Word converters.</summary>
+        /// <summary>The PDF to Word converters.</summary>
         PdfToWord = 1,
         /// <summary>The Converter Tools.</summary>
         PdfTools = 2,

@@ -22,6 +22,12 @@ namespace BackEndHost
                 case "floor": return ElnoRoFloor(lArgs);
                 case "xml": return ElnoRoXml(lArgs);
                 case "schema": return ElnoRoSchema(lArgs);
+                case "pdfcreator": return PdfCreatorStatus(lArgs);
+                case "pdftext": return PdfText(lArgs);
+                case "pdfimages": return PdfImages(lArgs);
+                case "pdfword": return PdfWord(lArgs);
+                case "pdfinfo": return PdfInfo(lArgs);
+                case "pdfprotect": return PdfProtect(lArgs);
                 default:
                     Console.Error.WriteLine("usage: BackEndHost <command> [arguments] (see README.md)");
                     return 2;

@@ -88,7 +88,7 @@ namespace DordeRo.Converters {
             string tempdir = DordeRo.Plumbing.Utilities.CreateUniqueTempFileName("images");
             bool deleteOutput = true;
 
-            IConversionResult result = new ConversionResult(source, status);
+            ConversionResult result = new ConversionResult(source, status);
 
             if (!string.IsNullOrEmpty(this.OutputDirectory)) {
                 // With overwriting not allowed, a non-empty output directory aborts before any
@@ -120,6 +120,7 @@ namespace DordeRo.Converters {
             }
 
             status = (ConversionStatus) convertStatus[0];
+            result.Status = status;
             if (status == ConversionStatus.Success) {
                 // Output files are found by name pattern, e.g. "report.pdf" matches
                 // "report_page*.*".

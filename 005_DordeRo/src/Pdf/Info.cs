@@ -19,6 +19,24 @@ namespace DordeRo.Pdf
         }
 
         /// <summary>
+        /// The text of an entry, for example this["Title"], or null when there is none; a value
+        /// that is not a string is given as its ToString, as Emit writes it.
+        /// </summary>
+        public string this[string key]
+        {
+            get
+            {
+                if (!this.info.ContainsKey(key))
+                {
+                    return null;
+                }
+                PdfItem value = PdfItem.GetIndirectionItem(this.info[key]);
+                PdfString text = value as PdfString;
+                return text != null ? text.Value : value.ToString();
+            }
+        }
+
+        /// <summary>
         /// Writes one attribute an entry, for example Title="Report"; a string is written as its
         /// text, any other value as its ToString.
         /// </summary>

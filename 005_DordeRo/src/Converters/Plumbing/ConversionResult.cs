@@ -10,7 +10,11 @@ namespace DordeRo.Converters.Plumbing
     public enum ConversionStatus
     {
         /// <summary>The file was converted.</summary>
-        Success = 0
+        Success = 0,
+        /// <summary>The source could not be read as a PDF, or the output not written.</summary>
+        Failed = 1,
+        /// <summary>The engine does not make the asked output format.</summary>
+        UnsupportedFormat = 2
     }
 
     /// <summary>
@@ -65,6 +69,10 @@ namespace DordeRo.Converters.Plumbing
             get
             {
                 return this.status;
+            }
+            internal set
+            {
+                this.status = value;
             }
         }
 

@@ -426,6 +426,7 @@ namespace DordeRo.Pdf.Creators.Plumbing
       }
       set {
         SetCloseProgressDlg(value);
+        optionsDocument.Save(OptionsFileName);
       }
     }
 
@@ -467,6 +468,7 @@ namespace DordeRo.Pdf.Creators.Plumbing
       SetLaunchViewer();
 
       // Close progress dialog
+      windowAction = GetCloseProgressDlg();
       SetCloseProgressDlg(windowAction);
 
       optionsDocument.Save(optionsFile);

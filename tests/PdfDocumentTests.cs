@@ -1,0 +1,198 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Resources;
+using System.Text;
+using System.Xml;
+using DordeRo.Pdf;
+using DordeRo.Pdf.Plumbing;
+using Xunit;
+using Sharp = PdfSharp.Pdf;
+
+namespace BackEnd.Tests
+{
+    /// <summary>
+    /// PdfDocument as a library user calls it, on PDFs written here with PDFsharp, under the
+    /// default free licence.
+    /// </summary>
+    [Collection("DordeRo")]
+    public class PdfDocumentTests : IDisposable
+    {
+        private readonly string mFolder = Path.Combine(Path.GetTempPath(), "PdfDocumentTests-" + Guid.NewGuid().ToString("N"));
+        private readonly string mPdf;
+
+        /// <summary>Writes a two-page PDF with a Title and an outline item whose action opens a URI.</summary>
+        public PdfDocumentTests()
+        {
+            Directory.CreateDirectory(mFolder);
+            mPdf = Path.Combine(mFolder, "two.pdf");
+            var lPdf = new Sharp.PdfDocument();
+            lPdf.AddPage();
+            lPdf.AddPage();
+            lPdf.Info.Title = "Beam report";
+            var lAction = new Sharp.PdfDictionary(lPdf);
+            lAction.Elements.SetName("/S", "/URI");
+            lAction.Elements.SetString("/URI", "http://example.com/beam");
+            lPdf.Outlines.Add("Chapter", lPdf.Pages[1]).Elements["/A"] = lAction;
+            lPdf.Save(mPdf);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(mFolder, true);
+        }
+
+        private static string Message(string pName)
+        {
+            return new ResourceManager("DordeRo.Properties.Resources", typeof(PdfDocument).Assembly).GetString(pName);
+        }
+
+        [Fact]
+        public void Open_ReadsPagesInfoAndThatItIsNotEncrypted()
+        {
+            using (var lDocument = new PdfDocument(mPdf))
+            {
+                lDocument.Open();
+
+                PdfPages lPages = ((Catalog)lDocument.Catalog).Pages;
+                Assert.Equal(2, lPages.PageCount);
+                Assert.Equal(2, lPages.Kids.Count);
+                Assert.IsType<PdfReference>(lPages.Kids[0]);
+                Assert.Equal("Beam report", lDocument.Info["Title"]);
+                Assert.Null(lDocument.Info["Subject"]);
+                Assert.Equal(EncryptionAlgorithm.None, lDocument.EncryptionAlgorithm);
+                Assert.Equal(AccessPermissions.All, lDocument.Permissions);
+                Assert.Equal(AuthenticationModeType.None, lDocument.AuthenticationMode);
+                Assert.False(lDocument.IsModified);
+            }
+        }
+
+        [Fact]
+        public void Emit_WritesPagesOutlineActionAndInfo()
+        {
+            using (var lDocument = new PdfDocument(mPdf))
+            {
+                lDocument.Open();
+                var lText = new StringBuilder();
+                using (XmlWriter lWriter = XmlWriter.Create(lText))
+                {
+                    typeof(PdfDocument).GetMethod("Emit", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(lDocument, new object[] { lWriter });
+                }
+                var lXml = new XmlDocument();
+                lXml.LoadXml(lText.ToString());
+
+                Assert.Equal("2", lXml.SelectSingleNode("/PdfDocument/Catalog/Pages/@PageCount").Value);
+                XmlNodeList lPages = lXml.SelectNodes("/PdfDocument/Catalog/Pages/Page/@Reference");
+                Assert.Equal(2, lPages.Count);
+                Assert.Matches(@"^\d+ 0 R$", lPages[1].Value);
+                Assert.NotEqual(lPages[0].Value, lPages[1].Value);
+                XmlNode lItem = lXml.SelectSingleNode("/PdfDocument/Catalog/Outlines/OutlineItem[@Title='Chapter']");
+                Assert.Equal("http://example.com/beam", lItem.SelectSingleNode("Action[@S='URI']/@URI").Value);
+                Assert.Equal("Beam report", lXml.SelectSingleNode("/PdfDocument/Info/@Title").Value);
+                Assert.Equal("None", lXml.SelectSingleNode("/PdfDocument/@EncryptionAlgorithm").Value);
+            }
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void Save_WithPasswordsAndAPermissionTaken_OpensOnlyWithAPasswordAndReportsIt(bool pOptimized)
+        {
+            using (var lDocument = new PdfDocument(mPdf))
+            {
+                lDocument.Open();
+                lDocument.OwnerPassword = "boss";
+                lDocument.UserPassword = "reader";
+                lDocument.Permissions &= ~AccessPermissions.ModifyContents;
+                lDocument.EncryptionAlgorithm = EncryptionAlgorithm.AesWith256Bits;
+                if (pOptimized)
+                {
+                    lDocument.SaveOptimized();
+                }
+                else
+                {
+                    lDocument.Save();
+                }
+                Assert.False(lDocument.IsModified);
+            }
+
+            using (var lDocument = new PdfDocument(mPdf, "boss"))
+            {
+                lDocument.Open();
+                Assert.Equal(2, lDocument.Catalog.Pages.PageCount);
+                Assert.Equal("Beam report", lDocument.Info["Title"]);
+                Assert.Equal(EncryptionAlgorithm.AesWith256Bits, lDocument.EncryptionAlgorithm);
+                Assert.Equal(AccessPermissions.All & ~AccessPermissions.ModifyContents, lDocument.Permissions);
+                Assert.Equal(AuthenticationModeType.Owner, lDocument.AuthenticationMode);
+            }
+            using (var lDocument = new PdfDocument(mPdf) { UserPassword = "reader" })
+            {
+                lDocument.Open();
+                Assert.Equal(AuthenticationModeType.User, lDocument.AuthenticationMode);
+            }
+            foreach (string lPassword in new[] { "wrong", null })
+            {
+                using (var lDocument = new PdfDocument(mPdf, lPassword))
+                {
+                    Assert.Throws<InvalidOperationException>(() => lDocument.Open());
+                    Assert.False(lDocument.IsLoaded);
+                }
+            }
+        }
+
+        [Fact]
+        public void DecodeAllStreamsAndAppend_RefuseUnderTheFreeLicence_BeforeLookingAtTheDocument()
+        {
+            using (var lOpen = new PdfDocument(mPdf))
+            using (var lClosed = new PdfDocument())
+            {
+                lOpen.Open();
+                foreach (PdfDocument lDocument in new[] { lOpen, lClosed })
+                {
+                    Assert.Equal(Message("LicenseViolation"), Assert.Throws<InvalidOperationException>(() => lDocument.DecodeAllStreams()).Message);
+                    Assert.Equal(Message("LicenseViolation"), Assert.Throws<InvalidOperationException>(() => lDocument.Append(null)).Message);
+                }
+                Assert.False(lOpen.IsModified);
+            }
+        }
+
+        [Fact]
+        public void Dirty_OnlyOnAChange_AndPasswordsOnlyAfterLoading()
+        {
+            using (var lDocument = new PdfDocument(mPdf))
+            {
+                lDocument.UserPassword = "before";
+                lDocument.OwnerPassword = "before";
+                Assert.False(lDocument.IsModified);
+                lDocument.Open();
+
+                lDocument.Permissions = lDocument.Permissions;
+                lDocument.EncryptionAlgorithm = lDocument.EncryptionAlgorithm;
+                lDocument.OwnerPassword = "before";
+                Assert.False(lDocument.IsModified);
+                Assert.Equal(Message("DocumentNotModified"), Assert.Throws<InvalidOperationException>(() => lDocument.Save()).Message);
+
+                lDocument.UserPassword = "after";
+                Assert.True(lDocument.IsModified);
+            }
+        }
+
+        [Fact]
+        public void StreamSource_OpensFromItsCopy_AndClosingTwiceDoesNothing()
+        {
+            var lDocument = new PdfDocument(new MemoryStream(File.ReadAllBytes(mPdf)));
+            lDocument.Open();
+            Assert.Equal(2, lDocument.Catalog.Pages.PageCount);
+            string lCopy = lDocument.Path;
+            Assert.True(File.Exists(lCopy));
+
+            lDocument.Close();
+            lDocument.Close();
+            Assert.False(lDocument.IsLoaded);
+            Assert.Equal(Message("DocumentMustBeOpen"), Assert.Throws<InvalidOperationException>(() => lDocument.Info).Message);
+            lDocument.Dispose();
+            Assert.False(File.Exists(lCopy));
+        }
+    }
+}
