@@ -50,6 +50,18 @@ namespace DordeRo.Pdf.Interop
                 this.Pdf = PdfReader.Open(new MemoryStream(pData), this.OwnerPassword ?? this.UserPassword, PdfDocumentOpenMode.Modify);
                 this.AuthenticationMode = this.Pdf.SecurityHandler.Elements.ContainsKey("/Filter")
                     ? AuthenticationModeType.Owner : AuthenticationModeType.None;
+                // PDFsharp sets ModDate to the time it opens a file for changes; the file's own is
+                // put back from a read-only copy, and Save sets it.
+                string lModDate = PdfReader.Open(new MemoryStream(pData), this.OwnerPassword ?? this.UserPassword,
+                    PdfDocumentOpenMode.ReadOnly).Info.Elements.GetString("/ModDate");
+                if (lModDate.Length > 0)
+                {
+                    this.Pdf.Info.Elements.SetString("/ModDate", lModDate);
+                }
+                else
+                {
+                    this.Pdf.Info.Elements.Remove("/ModDate");
+                }
             }
             catch (PdfReaderException)
             {
@@ -694,6 +706,7 @@ namespace DordeRo.Pdf.Interop
                     lDocument.Pdf.Options.FlateEncodeMode = Sharp.PdfFlateEncodeMode.BestCompression;
                     lDocument.Pdf.Options.Layout = PdfWriterLayout.Compact;
                 }
+                lDocument.Pdf.Info.ModificationDate = DateTime.Now;
                 MemoryStream lStream = new MemoryStream();
                 lDocument.Pdf.Save(lStream, false);
                 File.WriteAllBytes(lDocument.Path, lStream.ToArray());

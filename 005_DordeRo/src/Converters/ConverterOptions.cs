@@ -7,7 +7,7 @@ namespace DordeRo.Converters
     public enum WordDocumentType
     {
         Rtf = 0,
-        /// <summary>Needs Microsoft Word.</summary>
+        /// <summary>Needs Word.</summary>
         Doc = 1,
         /// <summary>Goes with ReconstructionMode.Plaintext.</summary>
         Txt = 2,

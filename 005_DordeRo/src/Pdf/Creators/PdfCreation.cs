@@ -34,7 +34,7 @@ namespace DordeRo.Pdf.Creators
         }
 
         /// <summary>
-        /// The settings folder beside the other BelsaTra folders, named like the registry key.
+        /// The settings folder in the application-data folder, named like the registry key.
         /// </summary>
         internal override string AppDataFolderPath
         {
