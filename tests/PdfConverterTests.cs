@@ -27,34 +27,34 @@ namespace BackEnd.Tests
         private const string cPage1 = "First page with a rather long line of known text";
         private const string cPage2 = "Second page text";
 
-        private readonly string mFolder = Path.Combine(Path.GetTempPath(), "PdfConverterTests-" + Guid.NewGuid().ToString("N"));
-        private readonly string mPdf;
-        private readonly string mOut;
+        private readonly string m_Folder = Path.Combine(Path.GetTempPath(), "PdfConverterTests-" + Guid.NewGuid().ToString("N"));
+        private readonly string m_Pdf;
+        private readonly string m_Out;
 
         public PdfConverterTests()
         {
-            Directory.CreateDirectory(mFolder);
-            mOut = Path.Combine(mFolder, "out");
-            Directory.CreateDirectory(mOut);
-            mPdf = Path.Combine(mFolder, "two.pdf");
+            Directory.CreateDirectory(m_Folder);
+            m_Out = Path.Combine(m_Folder, "out");
+            Directory.CreateDirectory(m_Out);
+            m_Pdf = Path.Combine(m_Folder, "two.pdf");
             var lBuilder = new PdfDocumentBuilder();
             PdfDocumentBuilder.AddedFont lFont = lBuilder.AddStandard14Font(Standard14Font.Helvetica);
             foreach (string lText in new[] { cPage1, cPage2 })
             {
                 lBuilder.AddPage(PageSize.A6).AddText(lText, 6, new PdfPoint(20, 300), lFont);
             }
-            File.WriteAllBytes(mPdf, lBuilder.Build());
+            File.WriteAllBytes(m_Pdf, lBuilder.Build());
         }
 
         public void Dispose()
         {
-            Directory.Delete(mFolder, true);
+            Directory.Delete(m_Folder, true);
         }
 
         /// <summary>The path the converters write a single output to: OutputDirectory + "\" + name.</summary>
         private string OutputPath(string pExtension)
         {
-            return mOut + "\\two." + pExtension;
+            return m_Out + "\\two." + pExtension;
         }
 
         /// <summary>A message of DordeRo's resources.</summary>
@@ -71,9 +71,9 @@ namespace BackEnd.Tests
         [Fact]
         public void PdfToText_WritesBothPagesWrappedAtLineLength()
         {
-            using (var lConverter = new PdfToTextConverter { OutputDirectory = mOut, LineLength = 20 })
+            using (var lConverter = new PdfToTextConverter { OutputDirectory = m_Out, LineLength = 20 })
             {
-                lConverter.SourceFiles.Add(mPdf);
+                lConverter.SourceFiles.Add(m_Pdf);
                 lConverter.Convert();
 
                 IConversionResult lResult = lConverter.Results.Single();
@@ -91,9 +91,9 @@ namespace BackEnd.Tests
         [InlineData(ImageDocumentType.Bmp, "bmp")]
         public void PdfToImage_WritesOneImageAPageInTheAskedFormat(ImageDocumentType pType, string pExtension)
         {
-            using (var lConverter = new PdfToImageConverter { OutputDirectory = mOut, OutputType = pType })
+            using (var lConverter = new PdfToImageConverter { OutputDirectory = m_Out, OutputType = pType })
             {
-                lConverter.SourceFiles.Add(mPdf);
+                lConverter.SourceFiles.Add(m_Pdf);
                 lConverter.Convert();
 
                 IConversionResult lResult = lConverter.Results.Single();
@@ -122,14 +122,14 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void WordPrintProviders_WordPerfectNeedsWord_WordHandsTheFileToTheEngine()
+        public void WordPrintProviders_NeedWord()
         {
             Assert.Equal(Text("NeedsWord"),
                 Assert.Throws<InvalidOperationException>(() => new WordPerfectPrintProvider()).Message);
 
             IntPtr lProvider = IntPtr.Zero;
-            Assert.Equal(DordeRo.Interop.NativeError.Success, new WordPrintProvider().CreatePrintProvider(mPdf, ref lProvider));
-            Assert.NotEqual(IntPtr.Zero, lProvider);
+            Assert.Equal(DordeRo.Interop.NativeError.Failed, new WordPrintProvider().CreatePrintProvider(m_Pdf, ref lProvider));
+            Assert.Equal(IntPtr.Zero, lProvider);
         }
 
         [Theory]
@@ -141,8 +141,8 @@ namespace BackEnd.Tests
             {
                 Assert.Equal(Text("SourceFilesNotDefined"),
                     Assert.Throws<InvalidOperationException>(() => lConverter.Convert()).Message);
-                lConverter.SourceFiles.Add(mPdf);
-                lConverter.SourceFiles.Add(Path.Combine(mFolder, "missing.pdf"));
+                lConverter.SourceFiles.Add(m_Pdf);
+                lConverter.SourceFiles.Add(Path.Combine(m_Folder, "missing.pdf"));
                 Assert.Throws<FileNotFoundException>(() => lConverter.Convert());
                 Assert.Empty(lConverter.Results);
             }
@@ -156,13 +156,13 @@ namespace BackEnd.Tests
         public void Convert_ExistingOutput_RefusedOnlyUnderSignalError(string pKind, ExistingOutputFileMode pMode)
         {
             // The text converter checks its output file, the image converter its folder for any file.
-            string lExisting = pKind == "text" ? OutputPath("txt") : Path.Combine(mOut, "other.txt");
+            string lExisting = pKind == "text" ? OutputPath("txt") : Path.Combine(m_Out, "other.txt");
             File.WriteAllText(lExisting, "old");
             using (ZenveZaPdf lConverter = Converter(pKind))
             {
-                lConverter.OutputDirectory = mOut;
+                lConverter.OutputDirectory = m_Out;
                 lConverter.OverwriteMode = pMode;
-                lConverter.SourceFiles.Add(mPdf);
+                lConverter.SourceFiles.Add(m_Pdf);
 
                 if (pMode == ExistingOutputFileMode.SignalError)
                 {
@@ -186,7 +186,7 @@ namespace BackEnd.Tests
         {
             using (ZenveZaPdf lConverter = Converter(pKind))
             {
-                lConverter.SourceFiles.Add(mPdf);
+                lConverter.SourceFiles.Add(m_Pdf);
                 lConverter.Convert();
 
                 IConversionResult lResult = lConverter.Results.Single();
@@ -207,7 +207,7 @@ namespace BackEnd.Tests
         [InlineData("image")]
         public void Convert_SourceThatIsNoPdf_GivesAFailedResultWithoutOutputs(string pKind)
         {
-            string lBad = Path.Combine(mFolder, "bad.pdf");
+            string lBad = Path.Combine(m_Folder, "bad.pdf");
             File.WriteAllText(lBad, "not a PDF");
             using (ZenveZaPdf lConverter = Converter(pKind))
             {

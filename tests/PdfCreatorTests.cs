@@ -3,6 +3,7 @@ using System.IO;
 using System.Reflection;
 using System.Text;
 using System.Xml;
+using DordeRo;
 using DordeRo.Pdf;
 using DordeRo.Pdf.Creators;
 using DordeRo.Pdf.Creators.Plumbing;
@@ -20,16 +21,16 @@ namespace BackEnd.Tests
     public class PdfCreatorTests : IDisposable
     {
         private const string cKey = @"Software\BelsaTra\SolidPDFCreator";
-        private readonly string mFolder = Path.Combine(Path.GetTempPath(), "PdfCreatorTests-" + Guid.NewGuid().ToString("N"));
-        private readonly string mInstall;
-        private readonly string mSettings;
-        private readonly string mConfigHome = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
-        private readonly object mAppDir;
+        private readonly string m_Folder = Path.Combine(Path.GetTempPath(), "PdfCreatorTests-" + Guid.NewGuid().ToString("N"));
+        private readonly string m_Install;
+        private readonly string m_Settings;
+        private readonly string m_ConfigHome = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+        private readonly object m_AppDir;
 
         public PdfCreatorTests()
         {
-            mInstall = Path.Combine(mFolder, "install");
-            Directory.CreateDirectory(mInstall);
+            m_Install = Path.Combine(m_Folder, "install");
+            Directory.CreateDirectory(m_Install);
             string lRoot = Path.GetDirectoryName(typeof(PdfCreatorTests).Assembly.Location);
             while (!Directory.Exists(Path.Combine(lRoot, "stubs", "PdfCreatorInstallation")))
             {
@@ -40,21 +41,21 @@ namespace BackEnd.Tests
                 Install(lName, File.ReadAllBytes(Path.Combine(lRoot, "stubs", "PdfCreatorInstallation", lName)));
             }
 
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(mFolder, "config"));
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(m_Folder, "config"));
             // The creator's AppDataFolder, written as it writes it.
-            mSettings = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\BelsaTra\SolidPDFCreator";
+            m_Settings = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\BelsaTra\SolidPDFCreator";
             using (RegistryKey lKey = Registry.LocalMachine.CreateSubKey(cKey))
             {
-                mAppDir = lKey.GetValue("App Dir");
-                lKey.SetValue("App Dir", mInstall);
+                m_AppDir = lKey.GetValue("App Dir");
+                lKey.SetValue("App Dir", m_Install);
             }
         }
 
         public void Dispose()
         {
-            if (mAppDir != null)
+            if (m_AppDir != null)
             {
-                using (RegistryKey lKey = Registry.LocalMachine.CreateSubKey(cKey)) lKey.SetValue("App Dir", mAppDir);
+                using (RegistryKey lKey = Registry.LocalMachine.CreateSubKey(cKey)) lKey.SetValue("App Dir", m_AppDir);
             }
             else
             {
@@ -64,37 +65,39 @@ namespace BackEnd.Tests
                     if (lParent.SubKeyCount + lParent.ValueCount == 0) Registry.LocalMachine.DeleteSubKey(@"Software\BelsaTra");
                 }
             }
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", mConfigHome);
-            Directory.Delete(mFolder, true);
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", m_ConfigHome);
+            Directory.Delete(m_Folder, true);
         }
 
         [Fact]
         public void Creator_ReadsVersionAndBuildOfTheInstalledProgram()
         {
-            // The blank stand-in program carries no version resource: 0, where a missing one gives "".
             using (PdfCreation lCreator = new PdfCreation())
             {
-                Assert.Equal("0", lCreator.Version);
-                Assert.Equal("0", lCreator.Build);
+                Assert.Equal("5", lCreator.Version);
+                Assert.Equal("7", lCreator.Build);
             }
+            Assert.Equal("5.1.7.2", CynoLio.Creator);
         }
 
         [Fact]
-        public void StatusWindow_IsKeptInTheOptionsFile_ForANewCreator()
+        public void StatusWindow_ReachesTheOptionsFile_WhenPrePrintWritesIt()
         {
             using (PdfCreation lCreator = new PdfCreation())
             {
                 Assert.Equal(StatusWindowAction.KeepOpen, lCreator.StatusWindow);
                 lCreator.StatusWindow = StatusWindowAction.CloseOnCompletion;
-            }
+                Assert.Equal("0", CloseProgressDlg());
 
-            XmlDocument lOptions = Options();
-            Assert.Equal("1", lOptions.SelectSingleNode("//ProgramOptions/CloseProgressDlg/@Value").Value);
-            Assert.Equal("0", lOptions.SelectSingleNode("//ProgramOptions/LaunchViewer/@Value").Value);
-            using (PdfCreation lCreator = new PdfCreation())
-            {
-                Assert.Equal(StatusWindowAction.CloseOnCompletion, lCreator.StatusWindow);
+                PrePrint(lCreator);
+                Assert.Equal("1", CloseProgressDlg());
+                Assert.Equal("0", Options().SelectSingleNode("//ProgramOptions/LaunchViewer/@Value").Value);
             }
+        }
+
+        private string CloseProgressDlg()
+        {
+            return Options().SelectSingleNode("//ProgramOptions/CloseProgressDlg/@Value").Value;
         }
 
         [Fact]
@@ -107,7 +110,7 @@ namespace BackEnd.Tests
 
             Assert.Equal(
                 new[] { "[ProductInformation]", "UserName=Ann Lee", "OrgName=", "UserEmail=ann@example.com", "UserCode=ABC-123", "PackageCode=", "CDVersion=" },
-                File.ReadAllLines(mSettings + @"\config.dat"));
+                File.ReadAllLines(m_Settings + @"\config.dat"));
         }
 
         [Theory]
@@ -129,7 +132,7 @@ namespace BackEnd.Tests
         {
             using (PdfCreation lCreator = new PdfCreation())
             {
-                File.Delete(mSettings + @"\config.dat");
+                File.Delete(m_Settings + @"\config.dat");
                 Assert.Throws<InvalidOperationException>(() => lCreator.Unlock("Ann", "Org", "a@b.c", "X1"));
             }
         }
@@ -140,7 +143,7 @@ namespace BackEnd.Tests
         public void Creator_WithoutAnOptionsElement_IsAnInstallationIssue(string pElement)
         {
             XmlDocument lOptions = new XmlDocument();
-            lOptions.LoadXml(File.ReadAllText(Path.Combine(mInstall, "Options.xml")));
+            lOptions.LoadXml(File.ReadAllText(Path.Combine(m_Install, "Options.xml")));
             XmlNode lNode = lOptions.SelectSingleNode("//ProgramOptions/" + pElement);
             lNode.ParentNode.RemoveChild(lNode);
             Install("Options.xml", Encoding.UTF8.GetBytes(lOptions.OuterXml));
@@ -189,14 +192,14 @@ namespace BackEnd.Tests
         /// </summary>
         private void Install(string pName, byte[] pContent)
         {
-            File.WriteAllBytes(Path.Combine(mInstall, pName), pContent);
-            File.WriteAllBytes(mInstall + @"\" + pName, pContent);
+            File.WriteAllBytes(Path.Combine(m_Install, pName), pContent);
+            File.WriteAllBytes(m_Install + @"\" + pName, pContent);
         }
 
         private XmlDocument Options()
         {
             XmlDocument lOptions = new XmlDocument();
-            lOptions.LoadXml(File.ReadAllText(Path.Combine(mSettings, "Options.xml")));
+            lOptions.LoadXml(File.ReadAllText(Path.Combine(m_Settings, "Options.xml")));
             return lOptions;
         }
 

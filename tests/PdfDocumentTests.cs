@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Resources;
 using System.Text;
 using System.Xml;
+using DordeRo;
 using DordeRo.Pdf;
 using DordeRo.Pdf.Plumbing;
 using Xunit;
@@ -18,14 +19,14 @@ namespace BackEnd.Tests
     [Collection("DordeRo")]
     public class PdfDocumentTests : IDisposable
     {
-        private readonly string mFolder = Path.Combine(Path.GetTempPath(), "PdfDocumentTests-" + Guid.NewGuid().ToString("N"));
-        private readonly string mPdf;
+        private readonly string m_Folder = Path.Combine(Path.GetTempPath(), "PdfDocumentTests-" + Guid.NewGuid().ToString("N"));
+        private readonly string m_Pdf;
 
         /// <summary>Writes a two-page PDF with a Title and an outline item whose action opens a URI.</summary>
         public PdfDocumentTests()
         {
-            Directory.CreateDirectory(mFolder);
-            mPdf = Path.Combine(mFolder, "two.pdf");
+            Directory.CreateDirectory(m_Folder);
+            m_Pdf = Path.Combine(m_Folder, "two.pdf");
             var lPdf = new Sharp.PdfDocument();
             lPdf.AddPage();
             lPdf.AddPage();
@@ -34,12 +35,12 @@ namespace BackEnd.Tests
             lAction.Elements.SetName("/S", "/URI");
             lAction.Elements.SetString("/URI", "http://example.com/beam");
             lPdf.Outlines.Add("Chapter", lPdf.Pages[1]).Elements["/A"] = lAction;
-            lPdf.Save(mPdf);
+            lPdf.Save(m_Pdf);
         }
 
         public void Dispose()
         {
-            Directory.Delete(mFolder, true);
+            Directory.Delete(m_Folder, true);
         }
 
         private static string Message(string pName)
@@ -50,7 +51,7 @@ namespace BackEnd.Tests
         [Fact]
         public void Open_ReadsPagesInfoAndThatItIsNotEncrypted()
         {
-            using (var lDocument = new PdfDocument(mPdf))
+            using (var lDocument = new PdfDocument(m_Pdf))
             {
                 lDocument.Open();
 
@@ -70,7 +71,7 @@ namespace BackEnd.Tests
         [Fact]
         public void Emit_WritesPagesOutlineActionAndInfo()
         {
-            using (var lDocument = new PdfDocument(mPdf))
+            using (var lDocument = new PdfDocument(m_Pdf))
             {
                 lDocument.Open();
                 var lText = new StringBuilder();
@@ -99,7 +100,7 @@ namespace BackEnd.Tests
         [InlineData(true)]
         public void Save_WithPasswordsAndAPermissionTaken_OpensOnlyWithAPasswordAndReportsIt(bool pOptimized)
         {
-            using (var lDocument = new PdfDocument(mPdf))
+            using (var lDocument = new PdfDocument(m_Pdf))
             {
                 lDocument.Open();
                 lDocument.OwnerPassword = "boss";
@@ -117,7 +118,7 @@ namespace BackEnd.Tests
                 Assert.False(lDocument.IsModified);
             }
 
-            using (var lDocument = new PdfDocument(mPdf, "boss"))
+            using (var lDocument = new PdfDocument(m_Pdf, "boss"))
             {
                 lDocument.Open();
                 Assert.Equal(2, lDocument.Catalog.Pages.PageCount);
@@ -126,14 +127,14 @@ namespace BackEnd.Tests
                 Assert.Equal(AccessPermissions.All & ~AccessPermissions.ModifyContents, lDocument.Permissions);
                 Assert.Equal(AuthenticationModeType.Owner, lDocument.AuthenticationMode);
             }
-            using (var lDocument = new PdfDocument(mPdf) { UserPassword = "reader" })
+            using (var lDocument = new PdfDocument(m_Pdf) { UserPassword = "reader" })
             {
                 lDocument.Open();
                 Assert.Equal(AuthenticationModeType.User, lDocument.AuthenticationMode);
             }
             foreach (string lPassword in new[] { "wrong", null })
             {
-                using (var lDocument = new PdfDocument(mPdf, lPassword))
+                using (var lDocument = new PdfDocument(m_Pdf, lPassword))
                 {
                     Assert.Throws<InvalidOperationException>(() => lDocument.Open());
                     Assert.False(lDocument.IsLoaded);
@@ -144,7 +145,7 @@ namespace BackEnd.Tests
         [Fact]
         public void DecodeAllStreamsAndAppend_RefuseUnderTheFreeLicence_BeforeLookingAtTheDocument()
         {
-            using (var lOpen = new PdfDocument(mPdf))
+            using (var lOpen = new PdfDocument(m_Pdf))
             using (var lClosed = new PdfDocument())
             {
                 lOpen.Open();
@@ -160,7 +161,7 @@ namespace BackEnd.Tests
         [Fact]
         public void Dirty_OnlyOnAChange_AndPasswordsOnlyAfterLoading()
         {
-            using (var lDocument = new PdfDocument(mPdf))
+            using (var lDocument = new PdfDocument(m_Pdf))
             {
                 lDocument.UserPassword = "before";
                 lDocument.OwnerPassword = "before";
@@ -171,7 +172,6 @@ namespace BackEnd.Tests
                 lDocument.EncryptionAlgorithm = lDocument.EncryptionAlgorithm;
                 lDocument.OwnerPassword = "before";
                 Assert.False(lDocument.IsModified);
-                Assert.Equal(Message("DocumentNotModified"), Assert.Throws<InvalidOperationException>(() => lDocument.Save()).Message);
 
                 lDocument.UserPassword = "after";
                 Assert.True(lDocument.IsModified);
@@ -179,9 +179,51 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void StreamSource_OpensFromItsCopy_AndClosingTwiceDoesNothing()
+        public void Save_WritesAnItemEdit_ThoughNothingMarkedTheDocumentChanged()
         {
-            var lDocument = new PdfDocument(new MemoryStream(File.ReadAllBytes(mPdf)));
+            using (var lDocument = new PdfDocument(m_Pdf))
+            {
+                lDocument.Open();
+                ((PdfNumber)MediaBox(lDocument)[2]).Value = 300;
+                Assert.False(lDocument.IsModified);
+                lDocument.Save();
+            }
+
+            using (var lDocument = new PdfDocument(m_Pdf))
+            {
+                lDocument.Open();
+                Assert.Equal(300, ((PdfNumber)MediaBox(lDocument)[2]).Value);
+            }
+        }
+
+        private static PdfArray MediaBox(PdfDocument pDocument)
+        {
+            PdfItem lPage = ((Catalog)pDocument.Catalog).Pages.Kids[0];
+            return (PdfArray)((PdfDictionary)PdfItem.GetIndirectionItem(lPage))["MediaBox"];
+        }
+
+        [Fact]
+        public void PageRangeCurrent_IsThePageTheOpenActionNames_ElseTheFirst()
+        {
+            string lOpensAtTwo = Path.Combine(m_Folder, "opens-at-two.pdf");
+            Sharp.PdfDocument lPdf = PdfSharp.Pdf.IO.PdfReader.Open(m_Pdf, PdfSharp.Pdf.IO.PdfDocumentOpenMode.Modify);
+            lPdf.Internals.Catalog.Elements["/OpenAction"] = new Sharp.PdfArray(lPdf, lPdf.Pages[1].Reference, new Sharp.PdfName("/Fit"));
+            lPdf.Save(lOpensAtTwo);
+
+            foreach (string lPath in new[] { m_Pdf, lOpensAtTwo })
+            {
+                using (var lDocument = new PdfDocument(lPath))
+                {
+                    lDocument.Open();
+                    Assert.Equal(new[] { lPath == m_Pdf ? 1 : 2 }, new PageRange(lDocument, PageRanges.Current).ToArray());
+                }
+            }
+        }
+
+        [Fact]
+        public void StreamSource_OpensFromItsCopy_AndNotAgainAfterClose()
+        {
+            var lDocument = new PdfDocument(new MemoryStream(File.ReadAllBytes(m_Pdf)));
             lDocument.Open();
             Assert.Equal(2, lDocument.Catalog.Pages.PageCount);
             string lCopy = lDocument.Path;
@@ -190,6 +232,7 @@ namespace BackEnd.Tests
             lDocument.Close();
             lDocument.Close();
             Assert.False(lDocument.IsLoaded);
+            Assert.Equal(Message("DontUseNativeDocumentAfterClose"), Assert.Throws<InvalidOperationException>(() => lDocument.Open()).Message);
             Assert.Equal(Message("DocumentMustBeOpen"), Assert.Throws<InvalidOperationException>(() => lDocument.Info).Message);
             lDocument.Dispose();
             Assert.False(File.Exists(lCopy));

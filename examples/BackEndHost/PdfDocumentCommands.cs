@@ -5,7 +5,7 @@ namespace BackEndHost
 {
     internal static partial class Program
     {
-        private static readonly string[] sInfoKeys =
+        private static readonly string[] s_InfoKeys =
             { "Title", "Author", "Subject", "Keywords", "Creator", "Producer", "CreationDate", "ModDate" };
 
         /// <summary>
@@ -25,7 +25,7 @@ namespace BackEndHost
                 {
                     lDocument.Open();
                     Console.WriteLine("Pages: " + lDocument.Catalog.Pages.PageCount);
-                    foreach (string lKey in sInfoKeys)
+                    foreach (string lKey in s_InfoKeys)
                     {
                         if (lDocument.Info[lKey] != null)
                         {

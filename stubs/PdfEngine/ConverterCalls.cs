@@ -5,7 +5,7 @@
 // Debian's pdftoppm (poppler-utils), run as a process, renders the pages as PNG, JPEG or TIFF
 // images, which System.Drawing turns into BMP or GIF, formats pdftoppm does not write. The Word
 // and HTML targets get the status UnsupportedFormat, since nothing served here rebuilds Word
-// documents from a PDF; Word is never installed here.
+// documents from a PDF; Word counts as installed as CynoLio.Word finds it.
 using System;
 using System.Diagnostics;
 using System.Drawing;
@@ -44,11 +44,11 @@ namespace DordeRo.Converters.Interop
             "<ExtractText><LineLength Value='80'/></ExtractText>" +
             "</ToolOptions>";
 
-        private readonly XmlDocument mOptions = new XmlDocument();
+        private readonly XmlDocument m_Options = new XmlDocument();
 
         internal EngineConverter()
         {
-            mOptions.LoadXml(cDefaults);
+            m_Options.LoadXml(cDefaults);
         }
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace DordeRo.Converters.Interop
         /// </summary>
         internal XmlAttribute Option(string pPath)
         {
-            XmlElement lElement = mOptions.SelectSingleNode(pPath) as XmlElement;
+            XmlElement lElement = m_Options.SelectSingleNode(pPath) as XmlElement;
             return lElement == null ? null : lElement.GetAttributeNode("Value");
         }
 
@@ -116,7 +116,7 @@ namespace DordeRo.Converters.Interop
             {
                 return NativeError.Failed;
             }
-            pInstalled = false;
+            pInstalled = !string.IsNullOrEmpty(CynoLio.Word);
             return NativeError.Success;
         }
     }

@@ -22,7 +22,7 @@ namespace DordeRo.Converters
   /// <seealso cref="PdfConverter"/>
   /// <seealso cref="ConversionResult"/>
   /// <seealso cref="ConversionStatus"/>
-  /// <seealso cref="OverwriteResponses"/>
+  /// <seealso cref="ExistingOutputFileMode"/>
   /// <seealso cref="WordDocumentType"/>
   public class PdfToWordConverter : PdfToOfficeDocumentConverter
   {

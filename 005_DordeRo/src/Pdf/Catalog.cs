@@ -24,14 +24,59 @@ namespace DordeRo.Pdf
         }
 
         /// <summary>
-        /// A PDF that is not being viewed stands at its first page, so this is 1.
+        /// The page the document opens at: the one that the destination of /OpenAction (an array,
+        /// or a GoTo action's D) names, 1-based in the page tree; 1 when there is none.
         /// </summary>
         public int CurrentPage
         {
             get
             {
+                if (this.catalog.ContainsKey("OpenAction"))
+                {
+                    PdfItem destination = PdfItem.GetIndirectionItem(this.catalog["OpenAction"]);
+                    PdfDictionary action = destination as PdfDictionary;
+                    if (action != null && action.ContainsKey("D"))
+                    {
+                        destination = PdfItem.GetIndirectionItem(action["D"]);
+                    }
+                    PdfArray array = destination as PdfArray;
+                    PdfReference page = array != null && array.Count > 0 ? array[0] as PdfReference : null;
+                    int number = 0;
+                    if (page != null && Catalog.FindPage(this.Pages, page.ObjectId, ref number))
+                    {
+                        return number;
+                    }
+                }
                 return 1;
             }
+        }
+
+        /// <summary>
+        /// Walks a page tree node in order, counting its pages up to and including the one with
+        /// this object number. False when the node does not hold it.
+        /// </summary>
+        private static bool FindPage(PdfPages pages, int objectId, ref int number)
+        {
+            foreach (PdfItem kid in pages.Kids)
+            {
+                PdfPages node = PdfItem.GetIndirectionItem(kid) as PdfPages;
+                if (node != null)
+                {
+                    if (Catalog.FindPage(node, objectId, ref number))
+                    {
+                        return true;
+                    }
+                }
+                else
+                {
+                    number++;
+                    if (((PdfReference)kid).ObjectId == objectId)
+                    {
+                        return true;
+                    }
+                }
+            }
+            return false;
         }
 
         /// <summary>

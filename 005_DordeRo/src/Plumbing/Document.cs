@@ -37,6 +37,7 @@ namespace DordeRo.Plumbing
         private IntPtr nativeDocument;
         private bool isLoaded;
         private bool dirty;
+        private bool closed;
 
         /// <summary>
         /// The temporary copy of a stream source, deleted on Dispose.
@@ -172,6 +173,11 @@ namespace DordeRo.Plumbing
                 throw new InvalidOperationException(Resources.DocumentAlreadyOpen);
             }
 
+            if (this.closed)
+            {
+                throw new InvalidOperationException(Resources.DontUseNativeDocumentAfterClose);
+            }
+
             NativeError result = this.CreateNativeObject(ref this.nativeDocument);
             if (result == NativeError.Success)
             {
@@ -216,11 +222,6 @@ namespace DordeRo.Plumbing
             {
                 throw new InvalidOperationException(Resources.DocumentMustBeOpen);
             }
-
-            if (!this.dirty)
-            {
-                throw new InvalidOperationException(Resources.DocumentNotModified);
-            }
         }
 
         private void CheckSaved(NativeError result)
@@ -232,7 +233,8 @@ namespace DordeRo.Plumbing
         }
 
         /// <summary>
-        /// Closes the native document. Closing a document that is not open does nothing.
+        /// Closes the native document, which cannot be opened again. Closing a document that is not
+        /// open does nothing.
         /// </summary>
         public void Close()
         {
@@ -242,6 +244,7 @@ namespace DordeRo.Plumbing
                 this.nativeDocument = IntPtr.Zero;
                 this.isLoaded = false;
                 this.dirty = false;
+                this.closed = true;
             }
         }
 

@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using DordeRo.Interop;
 using DordeRo.Pdf.Interop;
@@ -9,7 +8,7 @@ namespace DordeRo.Pdf.Plumbing
     /// <summary>
     /// A PDF array: its items are read by position, 0-based.
     /// </summary>
-    public class PdfArray : PdfItem, IEnumerable<PdfItem>
+    public class PdfArray : PdfItem
     {
         /// <summary>For internal use.</summary>
         internal PdfArray()
@@ -85,11 +84,6 @@ namespace DordeRo.Pdf.Plumbing
             {
                 yield return this[i];
             }
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return this.GetEnumerator();
         }
 
         private static void Check(NativeError nativeError, string call)

@@ -20,7 +20,6 @@ namespace DordeRo.Pdf.Plumbing
         internal const int ArrayType = 5;
         internal const int DictionaryType = 6;
         internal const int StreamType = 7;
-        internal const int ObjectType = 8;
         internal const int ReferenceType = 9;
 
         /// <summary>For internal use. The engine's handle of the item.</summary>
@@ -78,9 +77,6 @@ namespace DordeRo.Pdf.Plumbing
                 case DictionaryType:
                 case StreamType:
                     pdfItem = PdfItem.CreateDictionary(item, document, forceType);
-                    break;
-                case ObjectType:
-                    pdfItem = new PdfObject();
                     break;
                 case ReferenceType:
                     pdfItem = new PdfReference();

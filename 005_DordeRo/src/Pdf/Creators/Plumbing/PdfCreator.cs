@@ -426,7 +426,6 @@ namespace DordeRo.Pdf.Creators.Plumbing
       }
       set {
         SetCloseProgressDlg(value);
-        optionsDocument.Save(OptionsFileName);
       }
     }
 
@@ -468,7 +467,6 @@ namespace DordeRo.Pdf.Creators.Plumbing
       SetLaunchViewer();
 
       // Close progress dialog
-      windowAction = GetCloseProgressDlg();
       SetCloseProgressDlg(windowAction);
 
       optionsDocument.Save(optionsFile);
