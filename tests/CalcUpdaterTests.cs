@@ -15,43 +15,43 @@ namespace BackEnd.Tests
     /// </summary>
     public unsafe class CalcUpdaterTests : IDisposable
     {
-        private static readonly Type sType = typeof(CalcUpdaterAPI).Assembly.GetType("CalcUpdater");
-        private static readonly string sWyUpdatePath = AppDomain.CurrentDomain.BaseDirectory + @"\wyUpdate.exe";
-        private readonly bool mHadWyUpdate = File.Exists(sWyUpdatePath);
+        private static readonly Type s_Type = typeof(CalcUpdaterAPI).Assembly.GetType("CalcUpdater");
+        private static readonly string s_WyUpdatePath = AppDomain.CurrentDomain.BaseDirectory + @"\wyUpdate.exe";
+        private readonly bool m_HadWyUpdate = File.Exists(s_WyUpdatePath);
 
         public CalcUpdaterTests()
         {
-            sType.GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            s_Type.GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
         }
 
         public void Dispose()
         {
-            SetWyUpdate(mHadWyUpdate);
+            SetWyUpdate(m_HadWyUpdate);
         }
 
         private static void SetWyUpdate(bool pPresent)
         {
-            if (pPresent) File.WriteAllBytes(sWyUpdatePath, new byte[0]);
-            else File.Delete(sWyUpdatePath);
+            if (pPresent) File.WriteAllBytes(s_WyUpdatePath, new byte[0]);
+            else File.Delete(s_WyUpdatePath);
         }
 
         private static object Instance()
         {
-            return sType.GetProperty("Instance", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            return s_Type.GetProperty("Instance", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
         }
 
         private static object Field(string pName)
         {
-            return sType.GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Instance());
+            return s_Type.GetField(pName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Instance());
         }
 
         /// <summary>The stored progress callback, read by IL (Mono's reflection misreads pointer fields).</summary>
         private static void* Callback()
         {
-            var lRead = new DynamicMethod("Callback", typeof(IntPtr), new[] { typeof(object) }, sType, true);
+            var lRead = new DynamicMethod("Callback", typeof(IntPtr), new[] { typeof(object) }, s_Type, true);
             ILGenerator lIl = lRead.GetILGenerator();
             lIl.Emit(OpCodes.Ldarg_0);
-            lIl.Emit(OpCodes.Ldfld, sType.GetField("_progressCallBack", BindingFlags.NonPublic | BindingFlags.Instance));
+            lIl.Emit(OpCodes.Ldfld, s_Type.GetField("_progressCallBack", BindingFlags.NonPublic | BindingFlags.Instance));
             lIl.Emit(OpCodes.Ret);
             return ((IntPtr)lRead.Invoke(null, new[] { Instance() })).ToPointer();
         }

@@ -27,13 +27,13 @@ namespace BackEnd.Tests
     [Collection("ElnoRo")]
     public class ElnoRoTests : IDisposable
     {
-        private readonly string mFolder = Path.Combine(Path.GetTempPath(), "ElnoRoTests-" + Guid.NewGuid().ToString("N"));
-        private readonly List<string> mMessages = new List<string>();
-        private readonly string mTemplateCopy;
+        private readonly string m_Folder = Path.Combine(Path.GetTempPath(), "ElnoRoTests-" + Guid.NewGuid().ToString("N"));
+        private readonly List<string> m_Messages = new List<string>();
+        private readonly string m_TemplateCopy;
 
         public ElnoRoTests()
         {
-            Directory.CreateDirectory(mFolder);
+            Directory.CreateDirectory(m_Folder);
             // SendToGAPI looks for the template at the assembly folder + @"\05 Simple Span Beam.xls". Without
             // MONO_IOMAP the backslash stays part of the file name, so the template is put there too.
             string lFolder = Path.GetDirectoryName(typeof(SendToGAPI).Assembly.Location);
@@ -41,20 +41,20 @@ namespace BackEnd.Tests
             if (!File.Exists(lLookedFor))
             {
                 File.Copy(Path.Combine(lFolder, "05 Simple Span Beam.xls"), lLookedFor);
-                mTemplateCopy = lLookedFor;
+                m_TemplateCopy = lLookedFor;
             }
         }
 
         public void Dispose()
         {
-            Directory.Delete(mFolder, true);
-            if (mTemplateCopy != null) File.Delete(mTemplateCopy);
+            Directory.Delete(m_Folder, true);
+            if (m_TemplateCopy != null) File.Delete(m_TemplateCopy);
         }
 
         [Fact]
         public void Xls_BeamWithCriticalLoad_WritesMemberAndCapacitySheets_AsSelected()
         {
-            string lPath = Path.Combine(mFolder, "beam.xls");
+            string lPath = Path.Combine(m_Folder, "beam.xls");
 
             Export(Beam(), lPath, "chkMoment");
 
@@ -69,7 +69,7 @@ namespace BackEnd.Tests
             Dictionary<string, List<string>> lFss = Tables(lBook.GetSheet("FSS - Send to test"));
             Assert.Equal("1.15", Row(lFss["GenericAPIScriptTables.CriticalConcentratedLoadResults"], "?LoadDurationFactor"));
             // Opening the workbook fails here, and says so ("Error"); the file is saved all the same.
-            Assert.All(mMessages, m => Assert.Equal("Error", m));
+            Assert.All(m_Messages, m => Assert.Equal("Error", m));
         }
 
         [Fact]
@@ -89,7 +89,7 @@ namespace BackEnd.Tests
                 Assert.Equal("1.1", Row(lTables["GenericAPIScriptTables.GenericLoadInputTable"], "StartValue"));
                 Assert.Equal("S2", Row(lTables["GenericAPIScriptTables.FloorRecommendationResults"], "?GUID"));
                 Assert.Equal("0", Row(lTables["GenericAPIScriptTables.FloorRecommendationResults"], "?FCIndex"));
-                Assert.All(mMessages, m => Assert.Equal("Error", m));
+                Assert.All(m_Messages, m => Assert.Equal("Error", m));
             }
             finally
             {
@@ -101,7 +101,7 @@ namespace BackEnd.Tests
         public void SaveToXML_WritesHeaderWithoutDetails_ToProjectFileName()
         {
             ReportDescriptionHeader lReport = Beam();
-            string lPath = Path.Combine(mFolder, "project.xml");
+            string lPath = Path.Combine(m_Folder, "project.xml");
             lReport.reportDetailColl[0].reportInformation = new ReportInformation { strProjectFileName = lPath };
 
             new SendToXML().SaveToXML(Protobuf(lReport));
@@ -109,14 +109,14 @@ namespace BackEnd.Tests
             ReportDescriptionHeader lRead = XmlCreator.deserializeXml(lPath);
             Assert.Empty(lRead.reportDetailColl);
             Assert.Equal("B1", lRead.payloadHeader.analysisProblem.folderColl[0].memberPayloadColl[0].memberDescription);
-            Assert.Empty(mMessages);
+            Assert.Empty(m_Messages);
         }
 
         [Fact]
         public void XmlCreator_ReportWithNotes_SerializesReadsBackAndInfersSchema()
         {
-            string lXml = Path.Combine(mFolder, "report.xml");
-            string lXsd = Path.Combine(mFolder, "report.xsd");
+            string lXml = Path.Combine(m_Folder, "report.xml");
+            string lXsd = Path.Combine(m_Folder, "report.xsd");
 
             File.WriteAllBytes(lXml, XmlCreator.serializeXml(Beam()));
             ReportDescriptionHeader lRead = XmlCreator.deserializeXml(lXml);
@@ -156,7 +156,7 @@ namespace BackEnd.Tests
                 lMember.horizontalMemberPayload.supportColl[0].supportLength = 0.4;
                 lSolution.horizontalSpanningSolution.criticalConcentratedLoadColl.Add(new CriticalConcentratedLoad { load = 3, bearingIndex = 2 });
             }
-            string lPath = Path.Combine(mFolder, "sheets.xls");
+            string lPath = Path.Combine(m_Folder, "sheets.xls");
 
             Export(lReport, lPath, pUnchecked.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries));
 
@@ -173,7 +173,7 @@ namespace BackEnd.Tests
         [Fact]
         public void Xls_Cancel_WritesNothing()
         {
-            string lPath = Path.Combine(mFolder, "cancel.xls");
+            string lPath = Path.Combine(m_Folder, "cancel.xls");
 
             WhileUserAnswers(lForm =>
             {
@@ -182,7 +182,7 @@ namespace BackEnd.Tests
             }, () => new SendToGAPI().xlsExport(Protobuf(Beam())));
 
             Assert.False(File.Exists(lPath));
-            Assert.Empty(mMessages);
+            Assert.Empty(m_Messages);
         }
 
         #region Reports
@@ -333,7 +333,7 @@ namespace BackEnd.Tests
         /// <summary>
         /// Runs pJob while a timer on this thread plays the user: pAnswer handles the selection
         /// dialog, and each other window (a message box, whose text Mono draws) has its caption noted
-        /// in mMessages and is closed with its button.
+        /// in m_Messages and is closed with its button.
         /// </summary>
         private void WhileUserAnswers(Action<Form> pAnswer, Action pJob)
         {
@@ -348,7 +348,7 @@ namespace BackEnd.Tests
                             pAnswer(lForm);
                             continue;
                         }
-                        mMessages.Add(lForm.Text);
+                        m_Messages.Add(lForm.Text);
                         lForm.Controls.OfType<Button>().First().PerformClick();
                     }
                 };

@@ -43,14 +43,14 @@ INSERT INTO T_Accessory VALUES (21, 'Nail', 'Box', 1, 1), (0, 'Zero', 'No ID', 1
     (23, NULL, 'No name', 1, 1), (22, 'Strap®', 'Strap', 1, 2);
 INSERT INTO T_UserFraming VALUES (12, 'Beam', 'Short', 'LVL', 3.5, 7.25, 1, 2), (13, 'Beam', 'Deep', 'Oak', 3.5, 9.25, 1, 2);";
 
-        private readonly string mFolder = Path.Combine(Path.GetTempPath(), "XMLUtilsTests-" + Guid.NewGuid().ToString("N"));
-        private readonly string mUserDb;
+        private readonly string m_Folder = Path.Combine(Path.GetTempPath(), "XMLUtilsTests-" + Guid.NewGuid().ToString("N"));
+        private readonly string m_UserDb;
 
         public XMLUtilsConvertTests()
         {
-            Directory.CreateDirectory(mFolder);
-            mUserDb = Path.Combine(mFolder, "UserDb.mdb");
-            using (SqliteConnection lConnection = new SqliteConnection("Data Source=" + mUserDb))
+            Directory.CreateDirectory(m_Folder);
+            m_UserDb = Path.Combine(m_Folder, "UserDb.mdb");
+            using (SqliteConnection lConnection = new SqliteConnection("Data Source=" + m_UserDb))
             {
                 lConnection.Open();
                 using (SqliteCommand lCommand = new SqliteCommand(cSchema, lConnection))
@@ -62,19 +62,19 @@ INSERT INTO T_UserFraming VALUES (12, 'Beam', 'Short', 'LVL', 3.5, 7.25, 1, 2), 
 
         public void Dispose()
         {
-            Directory.Delete(mFolder, true);
+            Directory.Delete(m_Folder, true);
         }
 
         private void Convert(string pLocale)
         {
             IConvertUserDatabase lConverter = new ConvertUserDatabase();
             string lError;
-            Assert.True(lConverter.Convert(mUserDb, pLocale, out lError), lError);
+            Assert.True(lConverter.Convert(m_UserDb, pLocale, out lError), lError);
         }
 
         private XElement[] Products(string pFileName)
         {
-            return XDocument.Load(Path.Combine(mFolder, pFileName)).Root.Elements("Product").ToArray();
+            return XDocument.Load(Path.Combine(m_Folder, pFileName)).Root.Elements("Product").ToArray();
         }
 
         [Fact]
@@ -82,10 +82,10 @@ INSERT INTO T_UserFraming VALUES (12, 'Beam', 'Short', 'LVL', 3.5, 7.25, 1, 2), 
         {
             Convert("enu");
 
-            string[] lFiles = Directory.GetFiles(mFolder, "*.xml").Select(Path.GetFileName).OrderBy(f => f, StringComparer.Ordinal).ToArray();
+            string[] lFiles = Directory.GetFiles(m_Folder, "*.xml").Select(Path.GetFileName).OrderBy(f => f, StringComparer.Ordinal).ToArray();
             Assert.Equal(new[] { "DordatixENU.xml", "SimpsonENU.xml", "USPENU.xml", "UserFramingENU.xml", "UserMiscENU.xml", "userdataENU.xml" }, lFiles);
 
-            Assert.Equal("Acme Lumber", XDocument.Load(Path.Combine(mFolder, "userdataENU.xml")).Root.Element("Manufacturers").Element("Manufacturer").Value);
+            Assert.Equal("Acme Lumber", XDocument.Load(Path.Combine(m_Folder, "userdataENU.xml")).Root.Element("Manufacturers").Element("Manufacturer").Value);
 
             XElement[] lFraming = Products("UserFramingENU.xml");
             Assert.Equal("Beam (3.5 x 7.25)", (string)lFraming[0].Element("Name"));
@@ -106,8 +106,8 @@ INSERT INTO T_UserFraming VALUES (12, 'Beam', 'Short', 'LVL', 3.5, 7.25, 1, 2), 
         {
             Convert("ENG");
 
-            Assert.False(File.Exists(Path.Combine(mFolder, "USPENG.xml")));
-            Assert.True(File.Exists(Path.Combine(mFolder, "SimpsonENG.xml")));
+            Assert.False(File.Exists(Path.Combine(m_Folder, "USPENG.xml")));
+            Assert.True(File.Exists(Path.Combine(m_Folder, "SimpsonENG.xml")));
             Assert.Equal(new[] { "2028", "13" }, Products("DordatixENG.xml").Select(p => (string)p.Element("ProductID")));
             Assert.Equal("Beam (88.9 x 184.2)", (string)Products("UserFramingENG.xml")[0].Element("Name"));
         }
@@ -118,9 +118,9 @@ INSERT INTO T_UserFraming VALUES (12, 'Beam', 'Short', 'LVL', 3.5, 7.25, 1, 2), 
             IConvertUserDatabase lConverter = new ConvertUserDatabase();
             string lError;
 
-            Assert.False(lConverter.Convert(mUserDb, "FRA", out lError));
+            Assert.False(lConverter.Convert(m_UserDb, "FRA", out lError));
             Assert.Equal("Error: locale must be ENU, ENG, or ENC.", lError);
-            Assert.Empty(Directory.GetFiles(mFolder, "*.xml"));
+            Assert.Empty(Directory.GetFiles(m_Folder, "*.xml"));
         }
 
         [Fact]
@@ -129,9 +129,9 @@ INSERT INTO T_UserFraming VALUES (12, 'Beam', 'Short', 'LVL', 3.5, 7.25, 1, 2), 
             IConvertUserDatabase lConverter = new ConvertUserDatabase();
             string lError;
 
-            Assert.False(lConverter.Convert(Path.Combine(mFolder, "Missing.mdb"), "ENU", out lError));
+            Assert.False(lConverter.Convert(Path.Combine(m_Folder, "Missing.mdb"), "ENU", out lError));
             Assert.NotEqual("", lError);
-            Assert.Empty(Directory.GetFiles(mFolder, "*.xml"));
+            Assert.Empty(Directory.GetFiles(m_Folder, "*.xml"));
         }
 
         [Fact]

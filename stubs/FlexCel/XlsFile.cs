@@ -16,35 +16,35 @@ namespace FlexCel.XlsAdapter
     /// </summary>
     public class XlsFile
     {
-        private readonly HSSFWorkbook fWorkbook;
-        private readonly bool fAllowOverwritingFiles;
+        private readonly HSSFWorkbook m_Workbook;
+        private readonly bool m_AllowOverwritingFiles;
 
         public XlsFile(string pPath, bool pAllowOverwritingFiles)
         {
             using (FileStream lStream = new FileStream(pPath, FileMode.Open, FileAccess.Read))
             {
-                fWorkbook = new HSSFWorkbook(lStream);
+                m_Workbook = new HSSFWorkbook(lStream);
             }
-            fAllowOverwritingFiles = pAllowOverwritingFiles;
-            ActiveSheet = fWorkbook.ActiveSheetIndex + 1;
+            m_AllowOverwritingFiles = pAllowOverwritingFiles;
+            ActiveSheet = m_Workbook.ActiveSheetIndex + 1;
         }
 
         public int ActiveSheet { get; set; }
 
         public int SheetCount
         {
-            get { return fWorkbook.NumberOfSheets; }
+            get { return m_Workbook.NumberOfSheets; }
         }
 
         public string SheetName
         {
-            get { return fWorkbook.GetSheetName(ActiveSheet - 1); }
-            set { fWorkbook.SetSheetName(ActiveSheet - 1, value); }
+            get { return m_Workbook.GetSheetName(ActiveSheet - 1); }
+            set { m_Workbook.SetSheetName(ActiveSheet - 1, value); }
         }
 
         private ISheet Sheet
         {
-            get { return fWorkbook.GetSheetAt(ActiveSheet - 1); }
+            get { return m_Workbook.GetSheetAt(ActiveSheet - 1); }
         }
 
         /// <summary>
@@ -71,7 +71,7 @@ namespace FlexCel.XlsAdapter
         {
             get
             {
-                IFont lFont = fWorkbook.GetFontAt(0);
+                IFont lFont = m_Workbook.GetFontAt(0);
                 TFlxFormat lFormat = new TFlxFormat();
                 lFormat.Font.Name = lFont.FontName;
                 lFormat.Font.Size20 = (int)lFont.FontHeight;
@@ -87,8 +87,8 @@ namespace FlexCel.XlsAdapter
             if (pSource != this) throw new NotSupportedException("Sheets are copied within one workbook only.");
             for (int i = 0; i < pCount; i++)
             {
-                ISheet lCopy = fWorkbook.CloneSheet(pCopyFrom - 1);
-                fWorkbook.SetSheetOrder(lCopy.SheetName, pInsertBefore - 1 + i);
+                ISheet lCopy = m_Workbook.CloneSheet(pCopyFrom - 1);
+                m_Workbook.SetSheetOrder(lCopy.SheetName, pInsertBefore - 1 + i);
             }
         }
 
@@ -99,29 +99,29 @@ namespace FlexCel.XlsAdapter
         {
             for (int i = 0; i < pCount; i++)
             {
-                fWorkbook.RemoveSheetAt(ActiveSheet - 1);
+                m_Workbook.RemoveSheetAt(ActiveSheet - 1);
             }
             if (ActiveSheet > SheetCount) ActiveSheet = Math.Max(1, SheetCount);
         }
 
         public void Save(string pPath)
         {
-            if (!fAllowOverwritingFiles && File.Exists(pPath)) throw new IOException("The file " + pPath + " already exists.");
+            if (!m_AllowOverwritingFiles && File.Exists(pPath)) throw new IOException("The file " + pPath + " already exists.");
             if (SheetCount > 0)
             {
-                for (int i = 0; i < SheetCount; i++) fWorkbook.GetSheetAt(i).IsSelected = false;
-                fWorkbook.SetActiveSheet(ActiveSheet - 1);
-                fWorkbook.SetSelectedTab(ActiveSheet - 1);
+                for (int i = 0; i < SheetCount; i++) m_Workbook.GetSheetAt(i).IsSelected = false;
+                m_Workbook.SetActiveSheet(ActiveSheet - 1);
+                m_Workbook.SetSelectedTab(ActiveSheet - 1);
             }
             using (FileStream lStream = new FileStream(pPath, FileMode.Create, FileAccess.Write))
             {
-                fWorkbook.Write(lStream);
+                m_Workbook.Write(lStream);
             }
         }
 
         public void SetCellValue(int pRow, int pCol, object pValue, int pXf)
         {
-            SetCell(GetCell(pRow, pCol), pValue, fWorkbook.GetCellStyleAt(pXf));
+            SetCell(GetCell(pRow, pCol), pValue, m_Workbook.GetCellStyleAt(pXf));
         }
 
         public void SetCellFormat(int pRow1, int pCol1, int pRow2, int pCol2, int pXf)
@@ -130,7 +130,7 @@ namespace FlexCel.XlsAdapter
             {
                 for (int c = pCol1; c <= pCol2; c++)
                 {
-                    GetCell(r, c).CellStyle = fWorkbook.GetCellStyleAt(pXf);
+                    GetCell(r, c).CellStyle = m_Workbook.GetCellStyleAt(pXf);
                 }
             }
         }
@@ -149,12 +149,12 @@ namespace FlexCel.XlsAdapter
         /// </summary>
         public int AddFormat(TFlxFormat pFormat)
         {
-            IFont lFont = fWorkbook.CreateFont();
+            IFont lFont = m_Workbook.CreateFont();
             lFont.FontName = pFormat.Font.Name;
             lFont.FontHeight = pFormat.Font.Size20;
             lFont.Color = pFormat.Font.Color.IsAutomatic ? HSSFColor.COLOR_NORMAL : ColorIndex(pFormat.Font.Color);
 
-            ICellStyle lStyle = fWorkbook.CreateCellStyle();
+            ICellStyle lStyle = m_Workbook.CreateCellStyle();
             lStyle.SetFont(lFont);
             if (pFormat.FillPattern.Pattern == TFlxPatternStyle.Solid)
             {
@@ -249,7 +249,7 @@ namespace FlexCel.XlsAdapter
         private short ColorIndex(TExcelColor pColor)
         {
             if (pColor.IsAutomatic) return HSSFColor.Automatic.Index;
-            return fWorkbook.GetCustomPalette().FindSimilarColor(pColor.Rgb.R, pColor.Rgb.G, pColor.Rgb.B).Indexed;
+            return m_Workbook.GetCustomPalette().FindSimilarColor(pColor.Rgb.R, pColor.Rgb.G, pColor.Rgb.B).Indexed;
         }
 
         private static BorderStyle BorderStyleOf(TFlxOneBorder pBorder)

@@ -19,11 +19,11 @@ namespace System.Data.OleDb
     /// </summary>
     public sealed class OleDbConnection : IDisposable
     {
-        private readonly string mConnectionString;
+        private readonly string m_ConnectionString;
 
         public OleDbConnection(string pConnectionString)
         {
-            mConnectionString = pConnectionString;
+            m_ConnectionString = pConnectionString;
         }
 
         /// <summary>
@@ -32,7 +32,7 @@ namespace System.Data.OleDb
         internal string GetSqliteConnectionString()
         {
             DbConnectionStringBuilder lJet = new DbConnectionStringBuilder();
-            lJet.ConnectionString = mConnectionString;
+            lJet.ConnectionString = m_ConnectionString;
             object lDataSource;
             lJet.TryGetValue("Data Source", out lDataSource);
 
@@ -49,11 +49,11 @@ namespace System.Data.OleDb
 
     public sealed class OleDbCommand : IDisposable
     {
-        private readonly string mCommandText;
+        private readonly string m_CommandText;
 
         public OleDbCommand(string pCommandText, OleDbConnection pConnection)
         {
-            mCommandText = pCommandText;
+            m_CommandText = pCommandText;
             Connection = pConnection;
         }
 
@@ -64,7 +64,7 @@ namespace System.Data.OleDb
         /// </summary>
         internal string GetSqliteCommandText()
         {
-            return Regex.Replace(mCommandText, @"\bDISTINCTROW\s+", "", RegexOptions.IgnoreCase);
+            return Regex.Replace(m_CommandText, @"\bDISTINCTROW\s+", "", RegexOptions.IgnoreCase);
         }
 
         public void Dispose()

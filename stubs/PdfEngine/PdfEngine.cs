@@ -16,18 +16,18 @@ namespace DordeRo.Interop
     /// </summary>
     internal static class PdfEngine
     {
-        private static bool sStarted;
+        private static bool s_Started;
 
         private static readonly Dictionary<IntPtr, object> sObjects = new Dictionary<IntPtr, object>();
 
-        private static long sLastHandle;
+        private static long s_LastHandle;
 
         /// <summary>
         /// Starts the engine; Installer.InitializeNativePlatform calls it. Starting again does nothing.
         /// </summary>
         internal static NativeError PdfEngineInitialize()
         {
-            sStarted = true;
+            s_Started = true;
             return NativeError.Success;
         }
 
@@ -46,7 +46,7 @@ namespace DordeRo.Interop
         /// </summary>
         internal static NativeError CheckCreate(int pValue, int pCheck)
         {
-            if (!sStarted)
+            if (!s_Started)
             {
                 return NativeError.NotInitialized;
             }
@@ -60,7 +60,7 @@ namespace DordeRo.Interop
         {
             lock (sObjects)
             {
-                IntPtr lHandle = new IntPtr(++sLastHandle);
+                IntPtr lHandle = new IntPtr(++s_LastHandle);
                 sObjects.Add(lHandle, pObject);
                 return lHandle;
             }
