@@ -10,13 +10,48 @@ public static class CalcUpdaterAPI
     /// </summary>
     public struct IProgress { }
 
-    public static void Init(String arguments) => CalcUpdater.Instance.Init(arguments);
+    /// <summary>
+    /// Initialize the updater with the arguments passed by BCCalc
+    /// </summary>
+    /// <param name="arguments">arguments passed by BCCalc</param>
+    public static void Init(String arguments)
+    {
+        CalcUpdater.Instance.Init(arguments);
+    }
 
-    public static unsafe void RegisterCallbacks(IProgress* progress) => CalcUpdater.Instance.RegisterCallbacks(progress);
+    /// <summary>
+    /// Register the BCCalc progress callback
+    /// </summary>
+    /// <param name="progress">progress callback from BCCalc</param>
+    public static unsafe void RegisterCallbacks(IProgress* progress)
+    {
+        CalcUpdater.Instance.RegisterCallbacks(progress);
+    }
 
-    public static void LaunchUpdateProcess() => CalcUpdater.Instance.LaunchUpdateProcess();
+    /// <summary>
+    /// Check for updates
+    /// </summary>
+    public static void LaunchUpdateProcess()
+    {
+        CalcUpdater.Instance.LaunchUpdateProcess();
+    }
 
-    public static void InstallNow() => CalcUpdater.Instance.InstallNow();
+    /// <summary>
+    /// Install the updates immediately
+    /// </summary>
+    public static void InstallNow()
+    {
+        CalcUpdater.Instance.InstallNow();
+    }
 
-    public static bool ClosingForInstall => CalcUpdater.Instance.ClosingForInstall;
+    /// <summary>
+    /// Indicates if BCCalc is closing for installing updates
+    /// </summary>
+    public static bool ClosingForInstall
+    {
+        get
+        {
+            return CalcUpdater.Instance.ClosingForInstall;
+        }
+    }
 }
