@@ -17,7 +17,7 @@ namespace System.Data.OleDb
     /// <summary>
     /// Holds the Jet connection string; the adapter opens and closes the SQLite connection.
     /// </summary>
-    public sealed class OleDbConnection : IDisposable
+    internal sealed class OleDbConnection : IDisposable
     {
         private readonly string m_ConnectionString;
 
@@ -47,7 +47,7 @@ namespace System.Data.OleDb
         }
     }
 
-    public sealed class OleDbCommand : IDisposable
+    internal sealed class OleDbCommand : IDisposable
     {
         private readonly string m_CommandText;
 
@@ -72,7 +72,7 @@ namespace System.Data.OleDb
         }
     }
 
-    public sealed class OleDbDataAdapter : IDisposable
+    internal sealed class OleDbDataAdapter : IDisposable
     {
         public OleDbCommand SelectCommand { get; set; }
 
