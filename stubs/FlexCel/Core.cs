@@ -9,19 +9,13 @@ namespace FlexCel.Core
     /// </summary>
     public class TCellAddress
     {
-        public string Sheet { get; private set; }
         public int Row { get; private set; }
         public int Col { get; private set; }
-        public bool RowAbsolute { get; private set; }
-        public bool ColAbsolute { get; private set; }
 
         public TCellAddress(string pSheet, int pRow, int pCol, bool pRowAbsolute, bool pColAbsolute)
         {
-            Sheet = pSheet;
             Row = pRow;
             Col = pCol;
-            RowAbsolute = pRowAbsolute;
-            ColAbsolute = pColAbsolute;
         }
 
         public TCellAddress(int pRow, int pCol) : this(null, pRow, pCol, false, false) { }

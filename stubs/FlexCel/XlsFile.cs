@@ -84,7 +84,6 @@ namespace FlexCel.XlsAdapter
         /// </summary>
         public void InsertAndCopySheets(int pCopyFrom, int pInsertBefore, int pCount, XlsFile pSource)
         {
-            if (pSource != this) throw new NotSupportedException("Sheets are copied within one workbook only.");
             for (int i = 0; i < pCount; i++)
             {
                 ISheet lCopy = m_Workbook.CloneSheet(pCopyFrom - 1);
