@@ -1,9 +1,9 @@
 /*
  * Stand-in for TDUCF3080D.dll, the unit-formatting library of the desktop program, which cannot be
  * had here. Only the calls that ConvertUserDatabase makes are written. GetString formats a length
- * given in metres for the facet "ProductDimension" in the units of the current locale: inches when
- * the locale is not metric, millimetres when it is. Any other facet gets the plain value. The
- * returned string is allocated with malloc, so the caller (the .NET marshaller) frees it.
+ * given in metres for the facet "ProductDimension" in the units set by SetAppLocaleMetric: inches
+ * when the application is not metric, millimetres when it is. Any other facet gets the plain value.
+ * The returned string is allocated with malloc, so the caller (the .NET marshaller) frees it.
  * Built by 006_XMLUtilsNS/XMLUtilsNS.csproj with the machine's cc into libTDUCF3080D.so.
  */
 #include <stdio.h>
@@ -11,13 +11,11 @@
 #include <string.h>
 
 static int s_bAppMetric = 0;
-static int s_currentLocale = 0;
 
 /* Resets the facets to the program's defaults (not metric) before the locale is applied. */
 void UpdateFacets(void)
 {
     s_bAppMetric = 0;
-    s_currentLocale = 0;
 }
 
 void SetAppLocaleMetric(int bIsMetric)
@@ -25,10 +23,9 @@ void SetAppLocaleMetric(int bIsMetric)
     s_bAppMetric = bIsMetric;
 }
 
-/* Locale 0 is the imperial locale, any other is metric. */
+/* The units come from SetAppLocaleMetric; nothing of the current locale is kept. */
 void SetCurrentLocale(int locale)
 {
-    s_currentLocale = locale;
 }
 
 /* Writes value rounded to decimals places with '.' as separator, whatever the C locale. */
@@ -67,7 +64,7 @@ char *GetString(double value, const char *pFacetName, int bSuffix, int bTrimTrai
 
     if (pFacetName != NULL && strcmp(pFacetName, "ProductDimension") == 0)
     {
-        if (s_currentLocale != 0)
+        if (s_bAppMetric != 0)
         {
             FormatFixed(buffer, sizeof(buffer), value * 1000.0, 1, bTrimTrailingZeros);
             pSuffix = " mm";
