@@ -18,7 +18,7 @@ namespace DordeRo.Interop
     {
         private static bool s_Started;
 
-        private static readonly Dictionary<IntPtr, object> sObjects = new Dictionary<IntPtr, object>();
+        private static readonly Dictionary<IntPtr, object> s_Objects = new Dictionary<IntPtr, object>();
 
         private static long s_LastHandle;
 
@@ -58,10 +58,10 @@ namespace DordeRo.Interop
         /// </summary>
         internal static IntPtr AddObject(object pObject)
         {
-            lock (sObjects)
+            lock (s_Objects)
             {
                 IntPtr lHandle = new IntPtr(++s_LastHandle);
-                sObjects.Add(lHandle, pObject);
+                s_Objects.Add(lHandle, pObject);
                 return lHandle;
             }
         }
@@ -71,10 +71,10 @@ namespace DordeRo.Interop
         /// </summary>
         internal static T GetObject<T>(IntPtr pHandle) where T : class
         {
-            lock (sObjects)
+            lock (s_Objects)
             {
                 object lObject;
-                return sObjects.TryGetValue(pHandle, out lObject) ? lObject as T : null;
+                return s_Objects.TryGetValue(pHandle, out lObject) ? lObject as T : null;
             }
         }
 
@@ -83,9 +83,9 @@ namespace DordeRo.Interop
         /// </summary>
         internal static bool RemoveObject(IntPtr pHandle)
         {
-            lock (sObjects)
+            lock (s_Objects)
             {
-                return sObjects.Remove(pHandle);
+                return s_Objects.Remove(pHandle);
             }
         }
     }
