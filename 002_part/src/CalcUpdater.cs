@@ -77,7 +77,7 @@ partial class CalcUpdater : IDisposable
                    _updater.Initialize();
                    _initDone = true;
                 }
-                catch (Exception) { }
+                catch (Exception) { _initDone = false; }
             
             }
         }

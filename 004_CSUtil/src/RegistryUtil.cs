@@ -13,6 +13,7 @@ namespace CSUtil
             {
                 RegistryKey rKey = Registry.CurrentUser.OpenSubKey(@"Software\BCCalcFileConverter\IA");
                 strVal = (rKey.GetValue("Use New Report") ?? 1).ToString();
+                rKey.Close();
             }
             catch
             {

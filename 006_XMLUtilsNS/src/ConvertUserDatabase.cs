@@ -284,8 +284,8 @@ namespace XMLUtilsNS
                 // row here, before their own columns are written.
                 if (m_isDupUserProductName[str] == "true")
                 {
-                    string w = GetDimensionStr(row["Width"].ToString());
-                    string d = GetDimensionStr(row["Depth"].ToString());
+                    string w = GetDimensionStr(System.Convert.ToString(row["Width"], m_culture));
+                    string d = GetDimensionStr(System.Convert.ToString(row["Depth"], m_culture));
                     str = str + " (" + w + " x " + d + ")";
                 }
 
@@ -984,6 +984,7 @@ namespace XMLUtilsNS
                 {
                     strError = e.Message;
                     success = false;
+                    writer.Close();
                     break;
                 }
 
@@ -1011,6 +1012,7 @@ namespace XMLUtilsNS
             key = Registry.LocalMachine.OpenSubKey("Software\\Dordatix Cascade Corp.\\Databases");
 
             sPathName = key.GetValue("BC User Products") as string;
+            key.Close();
 
             return sPathName;
         }

@@ -138,6 +138,7 @@ namespace XMLUtilsNS
             }
 
             stockSchemeIndex = (string)key.GetValue("StockSchemeIndex");
+            key.Close();
             if (stockSchemeIndex == null)
             {
                 strError = "Error: could not find StockSchemeIndex registry value.";
@@ -521,7 +522,7 @@ namespace XMLUtilsNS
                 string strErrMsg = fnfex.Message + String.Format(". Check the path.\n{0}\n\n", fullPath);
                 MessageBox.Show(strErrMsg, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
-            catch (System.FieldAccessException faex)
+            catch (System.ComponentModel.Win32Exception faex) when (faex.NativeErrorCode == 5)
             {
                 string strErrMsg = faex.Message + String.Format(". You do not have permission to open this file.\n{0}\n\n", fullPath);
                 MessageBox.Show(strErrMsg, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
