@@ -2,11 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using AlveRen;
 using CSUtil;
 using ElnoRo;
 using ElnoRo.UI;
+using FlexCel.Core;
+using FlexCel.XlsAdapter;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using ProtoBuf;
@@ -95,6 +98,28 @@ namespace BackEnd.Tests
             {
                 File.Delete(cPath);
             }
+        }
+
+        /// <summary>
+        /// A table written where the sheet already holds content moves that content down, below its
+        /// separator row, once.
+        /// </summary>
+        [Fact]
+        public void ExcelWriter_TableWrittenAboveContent_MovesItDown()
+        {
+            Assembly lElnoRo = typeof(SendToGAPI).Assembly;
+            XlsFile lXls = new XlsFile(Path.Combine(Path.GetDirectoryName(lElnoRo.Location), "05 Simple Span Beam.xls"), true);
+            lXls.SetCellValue(2, 2, "kept", 0);
+            object lTable = Activator.CreateInstance(lElnoRo.GetType("ElnoRo.Input.TolerancesInput"), true);
+            Type lWriter = lElnoRo.GetType("ElnoRo.ExcelWriter");
+            lWriter.GetMethod("WriteExcelTable", new[] { lTable.GetType().BaseType, typeof(XlsFile), typeof(TCellAddress) })
+                .Invoke(Activator.CreateInstance(lWriter, true), new[] { lTable, lXls, new TCellAddress(2, 2) });
+            string lPath = Path.Combine(m_Folder, "writer.xls");
+            lXls.Save(lPath);
+
+            // The tag, header, two values and separator take rows 2 to 6.
+            ISheet lSheet = Read(lPath).GetSheetAt(0);
+            Assert.Equal(new[] { 7 }, Enumerable.Range(1, lSheet.LastRowNum + 1).Where(r => lSheet.GetRow(r - 1)?.GetCell(1)?.ToString() == "kept"));
         }
 
         [Fact]

@@ -24,8 +24,8 @@ namespace ElnoRo {
             int nValueCellFormat = GetCaptionCellValuesFormat(pXlsFile);
             int nCol = pCellStart.Col;
             int nRow = pCellStart.Row;
-            // Shifts the existing content right before each write, so cells already in the sheet
-            // are moved rather than overwritten.
+            // Inserts a blank row before each write, so cells already in the sheet are moved down
+            // rather than overwritten.
             insertLine(pXlsFile, nRow);
             pXlsFile.SetCellValue(nRow, nCol, WELVIDEX_TEST_TAG, nTitleCellFormat);
             pXlsFile.SetCellValue(nRow, nCol + 1, pExcelWritable.TableName(), nTitleCellFormat);
@@ -135,7 +135,7 @@ namespace ElnoRo {
             // The inserted range spans every column currently in use, so the whole row width
             // shifts together.
             TXlsCellRange cell = new TXlsCellRange(pRowIndex, 1, pRowIndex, pXlsFile.ColCount);
-            pXlsFile.InsertAndCopyRange(cell, pRowIndex + pNbLine, 1, 1, TFlxInsertMode.ShiftRangeRight);
+            pXlsFile.InsertAndCopyRange(cell, pRowIndex, 1, pNbLine, TFlxInsertMode.ShiftRangeDown, TRangeCopyMode.None);
         }
 
         #endregion utility

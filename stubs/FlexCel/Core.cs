@@ -41,11 +41,20 @@ namespace FlexCel.Core
     }
 
     /// <summary>
-    /// How inserted cells make room: ShiftRangeRight moves the cells of the destination rows to the right.
+    /// How inserted cells make room: ShiftRangeDown moves the cells of the range's columns down.
     /// </summary>
     public enum TFlxInsertMode
     {
-        ShiftRangeRight
+        ShiftRangeDown
+    }
+
+    /// <summary>
+    /// What InsertAndCopyRange copies into the inserted cells: All the source range, None nothing.
+    /// </summary>
+    public enum TRangeCopyMode
+    {
+        All,
+        None
     }
 
     /// <summary>

@@ -169,10 +169,11 @@ namespace FlexCel.XlsAdapter
         }
 
         /// <summary>
-        /// Inserts pCount copies of pRange at pDestRow, pDestCol; with ShiftRangeRight the cells of the
-        /// destination rows from pDestCol on move right to make room. An empty range inserts nothing.
+        /// Inserts pCount copies of pRange at pDestRow, pDestCol; with ShiftRangeDown the cells of the
+        /// range's columns from pDestRow on, merged cells among them, move down to make room. With
+        /// TRangeCopyMode.None the inserted cells stay blank. An empty range inserts nothing.
         /// </summary>
-        public void InsertAndCopyRange(TXlsCellRange pRange, int pDestRow, int pDestCol, int pCount, TFlxInsertMode pInsertMode)
+        public void InsertAndCopyRange(TXlsCellRange pRange, int pDestRow, int pDestCol, int pCount, TFlxInsertMode pInsertMode, TRangeCopyMode pCopyMode)
         {
             int lWidth = pRange.Right - pRange.Left + 1;
             int lHeight = pRange.Bottom - pRange.Top + 1;
@@ -193,24 +194,38 @@ namespace FlexCel.XlsAdapter
                 }
             }
 
-            int lShift = lWidth * pCount;
-            for (int r = 0; r < lHeight; r++)
+            int lShift = lHeight * pCount;
+            int lLeft = pDestCol - 1;
+            int lRight = lLeft + lWidth - 1;
+            for (int r = Sheet.LastRowNum; r >= pDestRow - 1; r--)
             {
-                IRow lRow = Sheet.GetRow(pDestRow - 1 + r);
-                for (int c = lRow == null ? -1 : lRow.LastCellNum - 1; c >= pDestCol - 1; c--)
+                IRow lRow = Sheet.GetRow(r);
+                for (int c = lLeft; lRow != null && c <= lRight; c++)
                 {
                     ICell lCell = lRow.GetCell(c);
                     if (lCell != null)
                     {
-                        SetCell(GetCell(pDestRow + r, c + 1 + lShift), ValueOf(lCell), lCell.CellStyle);
+                        SetCell(GetCell(r + 1 + lShift, c + 1), ValueOf(lCell), lCell.CellStyle);
                         lRow.RemoveCell(lCell);
                     }
                 }
-                for (int k = 0; k < pCount; k++)
+            }
+            for (int i = Sheet.NumMergedRegions - 1; i >= 0; i--)
+            {
+                CellRangeAddress lMerged = Sheet.GetMergedRegion(i);
+                if (lMerged.FirstRow < pDestRow - 1 || lMerged.FirstColumn < lLeft || lMerged.LastColumn > lRight) continue;
+                Sheet.RemoveMergedRegion(i);
+                Sheet.AddMergedRegion(new CellRangeAddress(lMerged.FirstRow + lShift, lMerged.LastRow + lShift, lMerged.FirstColumn, lMerged.LastColumn));
+            }
+
+            if (pCopyMode == TRangeCopyMode.None) return;
+            for (int k = 0; k < pCount; k++)
+            {
+                for (int r = 0; r < lHeight; r++)
                 {
                     for (int c = 0; c < lWidth; c++)
                     {
-                        if (lStyles[r, c] != null) SetCell(GetCell(pDestRow + r, pDestCol + k * lWidth + c), lValues[r, c], lStyles[r, c]);
+                        if (lStyles[r, c] != null) SetCell(GetCell(pDestRow + k * lHeight + r, pDestCol + c), lValues[r, c], lStyles[r, c]);
                     }
                 }
             }
