@@ -75,16 +75,30 @@ namespace BackEnd.Tests
             Assert.All(m_Messages, m => Assert.Equal("Error", m));
         }
 
-        [Fact]
-        public void XlsFloor_WritesFloorSheet_AtItsFixedPath()
+        /// <summary>
+        /// With a second container, the first strapped and the second not, both give a floor
+        /// performance row.
+        /// </summary>
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void XlsFloor_WritesFloorSheet_AtItsFixedPath(bool pSecondContainer)
         {
             const string cPath = @"C:\BCTest\floor.xls";
+            ReportDescriptionHeader lReport = Floor();
+            FloorPayload lFloor = lReport.payloadHeader.analysisProblem.folderColl[0].floorPayload;
+            if (pSecondContainer)
+            {
+                lFloor.containerColl[0].floorPerformance.strapping = FloorPerformance.StrappingTypeEnum.ST_STRAP_1X2;
+                lFloor.containerColl[0].floorPerformance.rowsOfStrapping = 2;
+                lFloor.containerColl.Add(new FloorContainer { GUID = StringUtil.GetByteArrayFromString("C2"), floorPerformance = new FloorPerformance() });
+            }
             // Under MONO_IOMAP the file goes to ./C:/BCTest, whose folder must exist; without it, to
             // a file of that whole name here.
             Directory.CreateDirectory("C:/BCTest");
             try
             {
-                WhileUserAnswers(null, () => new SendToGAPI().xlsExportFloor(Floor()));
+                WhileUserAnswers(null, () => new SendToGAPI().xlsExportFloor(lReport));
 
                 HSSFWorkbook lBook = Read(cPath);
                 Assert.Equal(new[] { "FP - GAPI Test" }, SheetNames(lBook));
@@ -92,12 +106,45 @@ namespace BackEnd.Tests
                 Assert.Equal("1.1", Row(lTables["GenericAPIScriptTables.GenericLoadInputTable"], "StartValue"));
                 Assert.Equal("S2", Row(lTables["GenericAPIScriptTables.FloorRecommendationResults"], "?GUID"));
                 Assert.Equal("0", Row(lTables["GenericAPIScriptTables.FloorRecommendationResults"], "?FCIndex"));
+                Assert.Equal(pSecondContainer ? "2" : "0", Row(lTables["GenericAPIScriptTables.FloorPerformancesInputTable"], "RowsOfStrapping"));
+                Assert.Equal(pSecondContainer ? 4 : 3, lTables["GenericAPIScriptTables.FloorPerformancesInputTable"].Count);
                 Assert.All(m_Messages, m => Assert.Equal("Error", m));
             }
             finally
             {
                 File.Delete(cPath);
             }
+        }
+
+        /// <summary>
+        /// Rows with and without a load's tributary or a hole's combination share their table's
+        /// columns; a deflection under its allowable and a negative hole moment within its negative
+        /// control pass.
+        /// </summary>
+        [Fact]
+        public void Xls_MixedRowsAndResultsWithinCapacity_AreWrittenAsPassing()
+        {
+            ReportDescriptionHeader lReport = Beam();
+            List<GenericLoad> lLoads = lReport.payloadHeader.analysisProblem.folderColl[0].memberPayloadColl[0].loadColl;
+            lLoads.Insert(0, Load(2.2f));
+            lLoads[0].tributary = new Tributary { tributary = 0.6f };
+            HorizontalSpanningSolution lSolution = lReport.reportDetailColl[0].solutionHeader.solutionColl[0].horizontalSpanningSolution;
+            lSolution.totalLoadDeflection = new DeflectionResults { deflection = 0.005f, allowable = 0.01f, allowableRatio = 360, calculatedRatio = 700 };
+            foreach (string lCombination in new[] { "D+L", "" })
+            {
+                Moment lMoment = new Moment { designMoment = -5, controlMoment = -8, strControllingCombination = lCombination };
+                lSolution.holeSolutionColl.Add(new AlveRen.HoleSolution { moment = lMoment, shear = new Shear(), combinedInteraction = new CombinedInteraction() });
+            }
+            string lPath = Path.Combine(m_Folder, "mixed.xls");
+
+            Export(lReport, lPath);
+
+            Dictionary<string, List<string>> lHss = Tables(Read(lPath).GetSheet("HSS - GAPI Test"));
+            Assert.Equal("0.6", Row(lHss["GenericAPIScriptTables.GenericLoadInputTable"], "Tributary"));
+            Assert.Equal(4, lHss["GenericAPIScriptTables.GenericLoadInputTable"].Count);
+            Assert.Equal(4, lHss["GenericAPIScriptTables.HoleSolutionResults"].Count);
+            Assert.Equal("True", Row(lHss["GenericAPIScriptTables.HoleSolutionResults"], "?Moment_Pass"));
+            Assert.Equal("True", Row(lHss["GenericAPIScriptTables.DeflectionResults"], "?Pass"));
         }
 
         /// <summary>

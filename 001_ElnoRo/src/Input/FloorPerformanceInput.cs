@@ -32,13 +32,17 @@ namespace ElnoRo.Input {
             aTable.Add("Strapping", pFloorPerformance.strapping.ToString());
             aTable.Add("ApplyOfficeSafeLoad", pFloorPerformance.applyOfficeSafeLoad.ToString());
             aTable.Add("ApplyGarageFloorLoad", pFloorPerformance.applyGarageFloorLoad.ToString());
-            // The row counts are added only when strapping or blocking is present. As a result the
-            // number of keys varies between floor performances.
+            // The row counts are 0 when there is no strapping or blocking, so every floor performance
+            // has the same keys.
             if (pFloorPerformance.strapping != FloorPerformance.StrappingTypeEnum.ST_NONE) {
                 aTable.Add("RowsOfStrapping", pFloorPerformance.rowsOfStrapping.ToString());
+            } else {
+                aTable.Add("RowsOfStrapping", "0");
             }
             if (pFloorPerformance.blocking != FloorPerformance.BlockingPlyEnum.NONE) {
                 aTable.Add("RowsOfBlocking", pFloorPerformance.rowsOfBlocking.ToString());
+            } else {
+                aTable.Add("RowsOfBlocking", "0");
             }
 
             aTable.Add("EnableBeamVibration", pFloorPerformance.enableBeamVibration.ToString());

@@ -11,8 +11,8 @@ namespace ElnoRo.Input {
 
             int nIndex = 0;
             foreach (FloorContainer item in pFloorPayload.containerColl) {
-                // The keys can differ from container to container. The writer takes its columns
-                // from the first record, so a record missing one of those keys makes it throw.
+                // Every container gives the same keys, as the writer takes its columns from the
+                // first record and looks each of them up in every record.
                 Dictionary<string, string> aTable = FloorPerformanceInput.AddFloorPerformance(item.floorPerformance, bMetric);
                 aTable.Add("FCIndex", nIndex.ToString());
                 m_TableMultiLineInfo.Add(aTable);

@@ -37,22 +37,17 @@ namespace ElnoRo.Input
             loadRowInfo.Add("EndValue", Converter.FloatToString(pLoadComp.endValue));
             loadRowInfo.Add("SideLoadType", pLoad.sideLoadTypeEnum + "");
             loadRowInfo.Add("LoadHistory", pLoad.loadHistoryEnum + "");
-            // Tributary columns appear only when a tributary is set; rows from loads without one
-            // lack these keys entirely.
-            if (pGenLoad.tributary != null)
-            {
-                loadRowInfo.Add("Tributary", Converter.FloatToString(pGenLoad.tributary.tributary));
-                loadRowInfo.Add("TributaryLeft", Converter.FloatToString(pGenLoad.tributary.tributaryLeft));
-                loadRowInfo.Add("TributaryRight", Converter.FloatToString(pGenLoad.tributary.tributaryRight));
-            }
-            // Same rule as tributary: eccentricity keys are absent, not blank, when no
-            // eccentricity is set.
-            if (pGenLoad.eccentricity != null)
-            {
-                loadRowInfo.Add("EccentricityStrongAxis", Converter.DoubleToString(pGenLoad.eccentricity.eStrongAxis));
-                loadRowInfo.Add("EccentricityWeakAxis", Converter.DoubleToString(pGenLoad.eccentricity.eWeakAxis));
-                loadRowInfo.Add("Eccentricity", pGenLoad.eccentricity.eccentricity + "");
-            }
+            // Tributary columns are always written; a load without a tributary gets a default
+            // one's values, as in GenericLoadsInput, so every row has the same keys.
+            Tributary lTributary = pGenLoad.tributary ?? new Tributary();
+            loadRowInfo.Add("Tributary", Converter.FloatToString(lTributary.tributary));
+            loadRowInfo.Add("TributaryLeft", Converter.FloatToString(lTributary.tributaryLeft));
+            loadRowInfo.Add("TributaryRight", Converter.FloatToString(lTributary.tributaryRight));
+            // Same rule as tributary: a load without an eccentricity gets a default one's values.
+            Eccentricity lEccentricity = pGenLoad.eccentricity ?? new Eccentricity();
+            loadRowInfo.Add("EccentricityStrongAxis", Converter.DoubleToString(lEccentricity.eStrongAxis));
+            loadRowInfo.Add("EccentricityWeakAxis", Converter.DoubleToString(lEccentricity.eWeakAxis));
+            loadRowInfo.Add("Eccentricity", lEccentricity.eccentricity + "");
             m_TableMultiLineInfo.Add(loadRowInfo);
         }
     }

@@ -58,7 +58,7 @@ namespace ElnoRo.Output
             m_DeflectionParams.Add("?CalculatedRatio", (System.Convert.ToString(System.Math.Round(pDeflection.calculatedRatio, 0))));
             // Both the ratio condition and the deflection-magnitude condition must hold for the
             // row to read True.
-            m_DeflectionParams.Add("?Pass", (System.Convert.ToString((pDeflection.allowableRatio <= pDeflection.calculatedRatio)&&(pDeflection.allowable <= pDeflection.deflection))));
+            m_DeflectionParams.Add("?Pass", (System.Convert.ToString((pDeflection.allowableRatio <= pDeflection.calculatedRatio)&&(pDeflection.deflection <= pDeflection.allowable))));
             m_DeflectionParams.Add("?Allowable", Converter.FloatToString(pDeflection.allowable));
             m_DeflectionParams.Add("?Deflection", Converter.FloatToString(pDeflection.deflection));
             m_DeflectionParams.Add("?Location", Converter.FloatToString(pDeflection.location));
