@@ -282,12 +282,11 @@ namespace ElnoRo
                 else if (item.PropertyType.IsGenericType)
                 {
 
-                    // Assumes every generic property is an IList that is not null; a null list or
-                    // a generic type that is not IList throws here.
-                    IList list = (IList)item.GetValue(type, null);
+                    // A null list or a generic value that is not an IList adds nothing.
+                    IList list = item.GetValue(type, null) as IList;
                     // An empty list or a list of arrays adds nothing, and only the first element is
                     // visited, so other element types in the list get no overrides.
-                    if (list.Count != 0 && !list[0].GetType().IsArray)
+                    if (list != null && list.Count != 0 && !list[0].GetType().IsArray)
                     {
                         GenerateXmlAttributeOverrides(list[0], xmlAttributeOverrides, attributesOverrided);
                     }
