@@ -69,6 +69,18 @@ namespace BackEnd.Tests
             Assert.Equal("D:20200131123456+05'30'", lDate.ToString());
             Assert.Equal("2020-01-31T12:34:56+05:30", lDate.ToStringXmp());
             Assert.Throws<InvalidOperationException>(() => PdfDate.Parse("D:20200131").UtcOffset);
+            Assert.Equal(new TimeSpan(-5, 0, 0), PdfDate.Parse("D:20200131123456-05").UtcOffset);
+            Assert.Equal(new TimeSpan(5, 0, 0), PdfDate.Parse("D:20200131123456+05'").UtcOffset);
+        }
+
+        [Fact]
+        public void PdfDate_DateTime_RefusesAUtcValueOnly()
+        {
+            var lDate = new PdfDate();
+
+            Assert.Throws<InvalidOperationException>(() => lDate.DateTime = new DateTime(2020, 1, 31, 0, 0, 0, DateTimeKind.Utc));
+            lDate.DateTime = new DateTime(2020, 1, 31);
+            Assert.Equal(new DateTime(2020, 1, 31), lDate.DateTime);
         }
 
         [Theory]
@@ -86,6 +98,8 @@ namespace BackEnd.Tests
         [Theory]
         [InlineData("D:2020")]
         [InlineData("D:20201301")]
+        [InlineData("D:20200230")]
+        [InlineData("D:20210229123456")]
         [InlineData("D:20200131250000")]
         [InlineData("")]
         public void PdfDate_RefusesBadDates(string pText)

@@ -110,11 +110,11 @@ namespace DordeRo.Pdf.Plumbing {
                 if (this.utcDelta[0] != 'Z') {
                     int hh = 0;
                     int mm = 0;
-                    // If hours fail to parse the offset is zero; if only the minutes fail, hours
-                    // alone are used.
+                    // If hours fail to parse the offset is zero; if the minutes are missing or fail,
+                    // hours alone are used.
                     if (int.TryParse(this.utcDelta.Substring(0, 3), out hh) && hh >= -24 && hh <= 24 ) {
                         ts = new TimeSpan(hh, 0, 0);
-                        if (int.TryParse(this.utcDelta.Substring(4, 2), out mm) && mm >= 0 && mm <= 60) {
+                        if (this.utcDelta.Length >= 6 && int.TryParse(this.utcDelta.Substring(4, 2), out mm) && mm >= 0 && mm <= 60) {
                             ts = new TimeSpan(hh, this.utcDelta[0] == '-' ? -mm : mm, 0);
                         }
                     }
@@ -152,8 +152,7 @@ namespace DordeRo.Pdf.Plumbing {
                 return this.datetime;
             }
             set {
-                // Checks the kind of the stored value, not of the incoming one.
-                if (this.datetime.Kind == DateTimeKind.Utc) {
+                if (value.Kind == DateTimeKind.Utc) {
                     throw new System.InvalidOperationException(Properties.Resources.DateTimeKindMustBeUnspecified);
                 }
                 this.datetime = value;
@@ -214,10 +213,11 @@ namespace DordeRo.Pdf.Plumbing {
                 if (text.Length < 14) {
                     this.valid = true;
                 }
-                // Month and day are required; a year-only string such as "2020" is invalid.
+                // Month and day are required; a year-only string such as "2020" is invalid, and so
+                // is a day the month does not have, e.g. February 31.
                 if (text.Length >= 8 &&
                     int.TryParse(text.Substring(4, 2), out month) && (month > 0 && month < 13) &&
-                    int.TryParse(text.Substring(6, 2), out day) && (day > 0 && day < 32)) {
+                    int.TryParse(text.Substring(6, 2), out day) && (day > 0 && day <= DateTime.DaysInMonth(year, month))) {
                     this.valid = true;
                 }
                 else {
@@ -240,8 +240,6 @@ namespace DordeRo.Pdf.Plumbing {
                 this.utcDelta = text.Substring(14);
             }
             if (this.valid) {
-                // A day valid by range but not for the month, e.g. February 31, throws here rather
-                // than returning invalid.
                 this.datetime = new DateTime(year, month, day, hour, minute, second);
             }
         }
