@@ -202,6 +202,65 @@ namespace BackEnd.Tests
             return (PdfArray)((PdfDictionary)PdfItem.GetIndirectionItem(lPage))["MediaBox"];
         }
 
+        /// <summary>
+        /// Writes by hand a PDF whose root Pages node holds MediaBox, CropBox, Rotate and Resources
+        /// for its two pages, and whose catalog has a PrintPageRange.
+        /// </summary>
+        private string WriteInheritingPdf()
+        {
+            string[] lObjects = {
+                "<< /Type /Catalog /Pages 2 0 R /ViewerPreferences << /PrintPageRange [1 2 4 5] >> >>",
+                "<< /Type /Pages /Kids [3 0 R 4 0 R] /Count 2 /MediaBox [0 0 300 400] /CropBox [10 20 290 380] /Rotate 90 /Resources << /ProcSet [/PDF] >> >>",
+                "<< /Type /Page /Parent 2 0 R >>",
+                "<< /Type /Page /Parent 2 0 R >>" };
+            var lText = new StringBuilder("%PDF-1.4\n");
+            var lOffsets = new StringBuilder();
+            for (int i = 0; i < lObjects.Length; i++)
+            {
+                lOffsets.AppendFormat("{0:D10} 00000 n \n", lText.Length);
+                lText.AppendFormat("{0} 0 obj\n{1}\nendobj\n", i + 1, lObjects[i]);
+            }
+            lText.AppendFormat("xref\n0 {0}\n0000000000 65535 f \n{1}trailer\n<< /Size {0} /Root 1 0 R >>\nstartxref\n{2}\n%%EOF\n",
+                lObjects.Length + 1, lOffsets, lText.Length);
+            string lPath = Path.Combine(m_Folder, "inheriting.pdf");
+            File.WriteAllText(lPath, lText.ToString(), Encoding.ASCII);
+            return lPath;
+        }
+
+        private static object Internal(object pObject, string pProperty)
+        {
+            return pObject.GetType().GetProperty(pProperty, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pObject);
+        }
+
+        [Fact]
+        public void PagesNode_GivesItsOwnMediaBoxCropBoxRotateAndResources()
+        {
+            using (var lDocument = new PdfDocument(WriteInheritingPdf()))
+            {
+                lDocument.Open();
+                PdfPages lRoot = ((Catalog)lDocument.Catalog).Pages;
+
+                Assert.Equal(300, ((PdfRectangle)Internal(lRoot, "MediaBox")).Right);
+                Assert.Equal(20, ((PdfRectangle)Internal(lRoot, "CropBox")).Bottom);
+                Assert.Equal(90, Internal(lRoot, "Rotate"));
+                Assert.True(((PdfDictionary)Internal(lRoot, "Resources")).ContainsKey("ProcSet"));
+            }
+        }
+
+        [Fact]
+        public void PageRange_FromAPdfArray_TakesEveryEntry()
+        {
+            using (var lDocument = new PdfDocument(WriteInheritingPdf()))
+            {
+                lDocument.Open();
+                var lPreferences = (PdfDictionary)PdfItem.GetIndirectionItem(lDocument.Trailer["ViewerPreferences"]);
+                var lRange = (PageRange)Activator.CreateInstance(typeof(PageRange), BindingFlags.Instance | BindingFlags.NonPublic,
+                    null, new object[] { lPreferences["PrintPageRange"] }, null);
+
+                Assert.Equal(new[] { 1, 2, 4, 5 }, lRange.ToArray());
+            }
+        }
+
         [Fact]
         public void PageRangeCurrent_IsThePageTheOpenActionNames_ElseTheFirst()
         {

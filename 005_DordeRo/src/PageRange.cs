@@ -23,9 +23,7 @@ namespace DordeRo {
             }
             else {
                 this.array = new int[lenArray];
-                // Only the first half of the array is read; the second half of the result stays
-                // zero.
-                for (int i = 0; i < lenArray/2; i++) {
+                for (int i = 0; i < lenArray; i++) {
                     PdfNumber number = (PdfNumber) pdfArray[i];
                     // Any value below 1 discards all pages read so far and leaves the range empty.
                     if (number.Value < 1) {
@@ -48,11 +46,12 @@ namespace DordeRo {
                 throw new ArgumentNullException("document", Properties.Resources.ArgumentNull);
             }
 
-            // Set Portrait/Landscape to off, if both are selected and selection is not selected.
+            // Set Portrait/Landscape to off, if both are selected and selection is not selected;
+            // together they are every page, so All stands in for them.
             if ((pageRangeSet & PageRanges.Portrait) != 0 &&
                 (pageRangeSet & PageRanges.Landscape) != 0 && 
                 (pageRangeSet & PageRanges.Selected) == 0) {
-                pageRangeSet = PageRanges.All;
+                pageRangeSet = (pageRangeSet & ~(PageRanges.Portrait | PageRanges.Landscape)) | PageRanges.All;
             }
 
             // Portrait and Landscape

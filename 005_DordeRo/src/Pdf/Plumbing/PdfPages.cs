@@ -93,8 +93,8 @@ namespace DordeRo.Pdf.Plumbing
         }
 
         /// <summary>
-        /// Resolved only through the Parent chain, without reading this node's own entry. The root,
-        /// which has no Parent, gives null.
+        /// This node's own entry, else the one inherited through the Parent chain. The root without
+        /// one gives null.
         /// </summary>
         [DebuggerBrowsable (DebuggerBrowsableState.Never)]
         internal PdfDictionary Resources
@@ -102,7 +102,9 @@ namespace DordeRo.Pdf.Plumbing
             get
             {
                 PdfDictionary resources = null ;
-                if (this.Parent != null)
+                if (this.ContainsKey ("Resources"))
+                    resources = (PdfDictionary) PdfItem.GetIndirectionItem (this["Resources"]) ;
+                else if (this.Parent != null)
                     resources = this.Parent.Resources ;
 
                 return resources ;
@@ -115,7 +117,9 @@ namespace DordeRo.Pdf.Plumbing
             get
             {
                 PdfRectangle mediaBox = null ;
-                if (this.Parent != null)
+                if (this.ContainsKey ("MediaBox"))
+                    mediaBox = (PdfRectangle) this["MediaBox"] ;
+                else if (this.Parent != null)
                         mediaBox = this.Parent.MediaBox ;
 
                 return mediaBox ;
@@ -128,20 +132,25 @@ namespace DordeRo.Pdf.Plumbing
             get
             {
                 PdfRectangle cropBox = null ;
-                if (this.Parent != null)
+                if (this.ContainsKey ("CropBox"))
+                    cropBox = (PdfRectangle) this["CropBox"] ;
+                else if (this.Parent != null)
                         cropBox = this.Parent.CropBox ;
                 return cropBox ;
             }
         }
 
         /// <summary>
-        /// Same walk up the Parent chain, giving 0 at the root.
+        /// The same: this node's own entry, else the Parent chain's, giving 0 at a root without one.
         /// </summary>
         [DebuggerBrowsable (DebuggerBrowsableState.Never)]
         internal int Rotate
         {
             get
             {
+                if (this.ContainsKey ("Rotate"))
+                    return (int) ((PdfNumber) PdfItem.GetIndirectionItem (this["Rotate"])).Value ;
+
                 if (this.Parent != null)
                     return this.Parent.Rotate ; 
 
