@@ -250,6 +250,7 @@ namespace DordeRo
                 if (regKey != null)
                 {
                     object value = regKey.GetValue ("App Dir") ;
+                    regKey.Close () ;
                     if (value != null)
                     {
                         string location = (string) value ;

@@ -338,18 +338,18 @@ namespace DordeRo.Pdf
                     Dirty = false;
                 }
 
+                return result;
+            }
+            finally 
+            {
+                Monitor.Exit(instance); 
+
                 // Delete the temp file, if it exists
                 if (File.Exists(destination))
                 {
                     // The temp file is removed whether or not the save succeeded.
                     File.Delete(destination);
                 }
-
-                return result;
-            }
-            finally 
-            {
-                Monitor.Exit(instance); 
             }
         }
 
@@ -402,17 +402,17 @@ namespace DordeRo.Pdf
                     Dirty = false;
                 }
 
-                // Delete the temp file, if it exists
-                if (File.Exists(destination))
-                {
-                    File.Delete(destination);
-                }
-
                 return result;
             }
             finally
             {
                 Monitor.Exit(instance); 
+
+                // Delete the temp file, if it exists
+                if (File.Exists(destination))
+                {
+                    File.Delete(destination);
+                }
             }
         }
 

@@ -595,12 +595,13 @@ namespace DordeRo.Pdf.Creators.Plumbing
           // Cleared before loading so that a failed load cannot leave the cache matching the new
           // path.
           pdfDocumentPath = null;
+          if (pdfDocument != null) {
+            pdfDocument.Dispose();
+          }
 
-          FileStream stream = new FileStream(this.SilentPath, FileMode.Open);
-
-          pdfDocument = new PdfDocument(stream);
-          
-          stream.Close();
+          using (FileStream stream = new FileStream(this.SilentPath, FileMode.Open)) {
+            pdfDocument = new PdfDocument(stream);
+          }
 
           pdfDocument.Open();
 
