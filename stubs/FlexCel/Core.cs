@@ -49,11 +49,10 @@ namespace FlexCel.Core
     }
 
     /// <summary>
-    /// What InsertAndCopyRange copies into the inserted cells: All the source range, None nothing.
+    /// What InsertAndCopyRange copies into the inserted cells: None, nothing.
     /// </summary>
     public enum TRangeCopyMode
     {
-        All,
         None
     }
 

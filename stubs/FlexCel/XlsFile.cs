@@ -169,30 +169,15 @@ namespace FlexCel.XlsAdapter
         }
 
         /// <summary>
-        /// Inserts pCount copies of pRange at pDestRow, pDestCol; with ShiftRangeDown the cells of the
-        /// range's columns from pDestRow on, merged cells among them, move down to make room. With
-        /// TRangeCopyMode.None the inserted cells stay blank. An empty range inserts nothing.
+        /// Makes room for pCount copies of pRange at pDestRow, pDestCol; with ShiftRangeDown the cells of
+        /// the range's columns from pDestRow on, merged cells among them, move down. Only
+        /// TRangeCopyMode.None is done: the inserted cells stay blank. An empty range inserts nothing.
         /// </summary>
         public void InsertAndCopyRange(TXlsCellRange pRange, int pDestRow, int pDestCol, int pCount, TFlxInsertMode pInsertMode, TRangeCopyMode pCopyMode)
         {
             int lWidth = pRange.Right - pRange.Left + 1;
             int lHeight = pRange.Bottom - pRange.Top + 1;
             if (lWidth < 1 || lHeight < 1 || pCount < 1) return;
-
-            // The source is read first, since the shift may move it.
-            object[,] lValues = new object[lHeight, lWidth];
-            ICellStyle[,] lStyles = new ICellStyle[lHeight, lWidth];
-            for (int r = 0; r < lHeight; r++)
-            {
-                IRow lRow = Sheet.GetRow(pRange.Top - 1 + r);
-                for (int c = 0; c < lWidth; c++)
-                {
-                    ICell lCell = lRow == null ? null : lRow.GetCell(pRange.Left - 1 + c);
-                    if (lCell == null) continue;
-                    lValues[r, c] = ValueOf(lCell);
-                    lStyles[r, c] = lCell.CellStyle;
-                }
-            }
 
             int lShift = lHeight * pCount;
             int lLeft = pDestCol - 1;
@@ -216,18 +201,6 @@ namespace FlexCel.XlsAdapter
                 if (lMerged.FirstRow < pDestRow - 1 || lMerged.FirstColumn < lLeft || lMerged.LastColumn > lRight) continue;
                 Sheet.RemoveMergedRegion(i);
                 Sheet.AddMergedRegion(new CellRangeAddress(lMerged.FirstRow + lShift, lMerged.LastRow + lShift, lMerged.FirstColumn, lMerged.LastColumn));
-            }
-
-            if (pCopyMode == TRangeCopyMode.None) return;
-            for (int k = 0; k < pCount; k++)
-            {
-                for (int r = 0; r < lHeight; r++)
-                {
-                    for (int c = 0; c < lWidth; c++)
-                    {
-                        if (lStyles[r, c] != null) SetCell(GetCell(pDestRow + k * lHeight + r, pDestCol + c), lValues[r, c], lStyles[r, c]);
-                    }
-                }
             }
         }
 
