@@ -414,7 +414,7 @@ namespace XMLUtilsNS
             // Manufacturer rows are not recorded because their query has no ProductID column.
             if (recordType != (int)RecordType.Manufacturer)
             {
-                string id = (string)row["ProductID"].ToString();
+                string id = row["ProductID"].ToString();
                 productIDList.Add(id);
             }
         }
@@ -475,7 +475,6 @@ namespace XMLUtilsNS
                 foreach (DataRow row in table.Rows)
                 {
                     string name = row["Name"].ToString();
-                    string nameOrig = name;
                    
                     if (m_isDupUserProductName[name] != null)
                     {

@@ -111,8 +111,7 @@ namespace XMLUtilsNS
             string displayName = GetDisplayName(internalName, country);
             writer.WriteAttributeString("displayName", displayName);
             writer.WriteAttributeString("type", typeName);
-            displayName = GetSource(internalName);
-            writer.WriteAttributeString("source", displayName);
+            writer.WriteAttributeString("source", GetSource(internalName));
         }
 
         //Gets the StockSchemeIndex value from the registry.
