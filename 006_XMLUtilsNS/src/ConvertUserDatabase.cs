@@ -812,17 +812,17 @@ namespace XMLUtilsNS
         void InitUCF()
         {
             // Only ENG runs metric. The same 0 or 1 flag is also passed as the current locale.
-            int m_bIsMetric = 0;
+            int bIsMetric = 0;
             // Facets are refreshed before the locale and metric settings are applied.
             ConvertUserDatabase.UpdateFacets();
 
             if (s_locale == "ENG")
             {
-                m_bIsMetric = 1;
+                bIsMetric = 1;
             }
 
-            ConvertUserDatabase.SetAppLocaleMetric(m_bIsMetric);
-            ConvertUserDatabase.SetCurrentLocale(m_bIsMetric);
+            ConvertUserDatabase.SetAppLocaleMetric(bIsMetric);
+            ConvertUserDatabase.SetCurrentLocale(bIsMetric);
         }
 
         public bool Convert(string userDbPathName, string locale, out string strError)
