@@ -392,7 +392,7 @@ namespace XMLUtilsNS
 
         // Method for loookin up the registry key if the path is given as well as which
         // RegistryKey should be checked. It will return null if it does not find the Key
-        public static RegistryKey OpenRegistryKey(string p, bool isLocalMachine)
+        public static RegistryKey OpenRegistryKey(string keyPath, bool isLocalMachine)
         {
             RegistryKey rk = null;
             try
@@ -521,9 +521,9 @@ namespace XMLUtilsNS
                 string strErrMsg = fnfex.Message + String.Format(". Check the path.\n{0}\n\n", fullPath);
                 MessageBox.Show(strErrMsg, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
-            catch (System.ComponentModel.Win32Exception faex) when (faex.NativeErrorCode == 5)
+            catch (System.ComponentModel.Win32Exception w32ex) when (w32ex.NativeErrorCode == 5)
             {
-                string strErrMsg = faex.Message + String.Format(". You do not have permission to open this file.\n{0}\n\n", fullPath);
+                string strErrMsg = w32ex.Message + String.Format(". You do not have permission to open this file.\n{0}\n\n", fullPath);
                 MessageBox.Show(strErrMsg, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             catch (System.Exception ex)
