@@ -16,7 +16,7 @@ namespace XMLUtilsNS
 {
     public interface IConvertUserDatabase
     {
-        bool Convert(string userDbPatName, string locale, out string strError);
+        bool Convert(string userDbPathName, string locale, out string strError);
     }
 
     public class XMLUtils
