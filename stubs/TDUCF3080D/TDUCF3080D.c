@@ -4,7 +4,7 @@
  * given in metres for the facet "ProductDimension" in the units set by SetAppLocaleMetric: inches
  * when the application is not metric, millimetres when it is. Any other facet gets the plain value.
  * The returned string is allocated with malloc, so the caller (the .NET marshaller) frees it.
- * Built by 006_XMLUtilsNS/XMLUtilsNS.csproj with the machine's cc into libTDUCF3080D.so.
+ * Built by XMLUtilsNS/XMLUtilsNS.csproj with the machine's cc into libTDUCF3080D.so.
  */
 #include <stdio.h>
 #include <stdlib.h>
