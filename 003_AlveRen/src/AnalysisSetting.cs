@@ -17,7 +17,7 @@ namespace AlveRen
         /// </summary>
         private int _ID;
         private string _name = "";
-        private int _precision = (int)0;
+        private int _precision = 0;
         /// <summary>
         /// The name keeps its spelling because it is also the wire field name; changing Name would
         /// alter the contract for name-based readers.

@@ -11,7 +11,7 @@ namespace AlveRen
     [Serializable(), ProtoContract(Name = @"AnalysisSettings")]
     public class AnalysisSettings : IExtensible
     {
-        private int _Version = (int)1;
+        private int _Version = 1;
         /// <summary>
         /// The collections are readonly and created up front, so protobuf-net appends decoded items
         /// to them, and an empty list is written as nothing and reads back empty, never null.

@@ -11,7 +11,7 @@ namespace AlveRen
     [Serializable(), ProtoContract(Name = @"Constants")]
     public class Constants : IExtensible
     {
-        private int _currentBCFVersion  = (int)802;
+        private int _currentBCFVersion  = 802;
         private IExtension extensionObject;
 
         public Constants() {}

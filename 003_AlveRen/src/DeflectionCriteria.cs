@@ -31,17 +31,17 @@ namespace AlveRen
     /// The flags default to true, so only false goes on the wire; a new instance therefore has both
     /// flags on with both limits at 0.
     /// </summary>
-    private bool _dBMaxDeflection = (bool)true;
+    private bool _dBMaxDeflection = true;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"dBMaxDeflection", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue((bool)true)]
+    [global::System.ComponentModel.DefaultValue(true)]
     public bool dBMaxDeflection
     {
       get { return _dBMaxDeflection; }
       set { _dBMaxDeflection = value; }
     }
-    private bool _dBFixDeflectionRatio = (bool)true;
+    private bool _dBFixDeflectionRatio = true;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"dBFixDeflectionRatio", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue((bool)true)]
+    [global::System.ComponentModel.DefaultValue(true)]
     public bool dBFixDeflectionRatio
     {
       get { return _dBFixDeflectionRatio; }

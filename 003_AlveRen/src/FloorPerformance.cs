@@ -174,9 +174,9 @@ namespace AlveRen
     /// The same text-valued depth limit as VerticalMemberPayloadDTO.maxDepth, carried in a separate
     /// field number space.
     /// </summary>
-    private string _maxDepth = (string)"";
+    private string _maxDepth = "";
     [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"maxDepth", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue((string)"")]
+    [global::System.ComponentModel.DefaultValue("")]
     public string maxDepth
     {
       get { return _maxDepth; }

@@ -18,7 +18,7 @@ namespace AlveRen
         /// message without field 1 reads back as no tracing.
         /// </summary>
         private LogInfoEnum _logInfoEnum = LogInfoEnum.LI_NONE;
-        private int _version = (int)1;
+        private int _version = 1;
         private AlveRen.AnalysisProblems _analysisProblem;
         private IExtension extensionObject;
 

@@ -17,7 +17,7 @@ namespace AlveRen
         /// This header starts at version 5, unlike the others at 1; the DefaultValue below must
         /// stay 5 or readers will assume a different version when the field is omitted.
         /// </summary>
-        private int _version = (int)5;
+        private int _version = 5;
         private bool _summaryReportIsEnable;
         private bool _printEngineeringReport;
         private byte[] _GUID;

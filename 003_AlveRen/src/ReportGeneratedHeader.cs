@@ -15,7 +15,7 @@ namespace AlveRen
         /// </summary>
         private byte[] _reportPdfFile;
         private byte[] _GUID;
-        private int _version = (int)1;
+        private int _version = 1;
         private AlveRen.SolutionHeader _solutionHeader;
         /// <summary>
         /// Holds a ReportDescriptionHeader despite its name; field 5 keeps that name on the wire.

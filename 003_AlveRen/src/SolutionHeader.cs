@@ -21,7 +21,7 @@ namespace AlveRen
         /// <summary>
         /// Version 1 is the default and is left off the wire.
         /// </summary>
-        private int _version = (int)1;
+        private int _version = 1;
         private IExtension extensionObject;
 
         public SolutionHeader() {}

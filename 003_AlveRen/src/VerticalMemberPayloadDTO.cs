@@ -87,9 +87,9 @@ namespace AlveRen
     /// Defaults to true. With DefaultValue(true), only false is written, so a reader that assumes
     /// the proto default of false for a missing field would misread it.
     /// </summary>
-    private bool _columnCap = (bool)true;
+    private bool _columnCap = true;
     [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"columnCap", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue((bool)true)]
+    [global::System.ComponentModel.DefaultValue(true)]
     public bool columnCap
     {
       get { return _columnCap; }
@@ -118,9 +118,9 @@ namespace AlveRen
     /// <summary>
     /// Kept as text rather than a number; an empty string matches the default and is not written.
     /// </summary>
-    private string _maxDepth = (string)"";
+    private string _maxDepth = "";
     [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"maxDepth", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue((string)"")]
+    [global::System.ComponentModel.DefaultValue("")]
     public string maxDepth
     {
       get { return _maxDepth; }

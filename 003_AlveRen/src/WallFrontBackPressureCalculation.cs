@@ -14,9 +14,9 @@ namespace AlveRen
     /// <summary>
     /// Zero is the default, so an ID of 0 is not written and reads back the same as an unset field.
     /// </summary>
-    private int _provinceID = (int)0;
+    private int _provinceID = 0;
     [ProtoMember(1, IsRequired = false, Name=@"provinceID", DataFormat = DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int provinceID
     {
       get { return _provinceID; }
@@ -30,9 +30,9 @@ namespace AlveRen
       get { return _provinceName; }
       set { _provinceName = value; }
     }
-    private int _cityID = (int)0;
+    private int _cityID = 0;
     [ProtoMember(3, IsRequired = false, Name=@"cityID", DataFormat = DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int cityID
     {
       get { return _cityID; }

@@ -23,20 +23,20 @@ namespace AlveRen
     /// plies and quantity default to 1, not 0, so a value of 1 is never written and an absent field
     /// reads back as 1; a stored 0 is written explicitly.
     /// </summary>
-    private int _plies = (int)1;
-    [global::System.ComponentModel.DefaultValue((int)1)]
+    private int _plies = 1;
+    [global::System.ComponentModel.DefaultValue(1)]
     [ProtoMember(2, IsRequired = false, Name=@"plies", DataFormat = DataFormat.TwosComplement)]
     public int plies
     {
       get { return _plies; }
       set { _plies = value; }
     }
-    private int _quantity = (int)1;
+    private int _quantity = 1;
     /// <summary>
     /// Changing this default or the initializer would change the meaning of rows already stored
     /// without the field.
     /// </summary>
-    [global::System.ComponentModel.DefaultValue((int)1)]
+    [global::System.ComponentModel.DefaultValue(1)]
     [ProtoMember(3, IsRequired = false, Name=@"quantity", DataFormat = DataFormat.TwosComplement)]
     public int quantity
     {
@@ -71,8 +71,8 @@ namespace AlveRen
   [global::System.Serializable]
   public class WallConnectorListRow : IExtensible
   {
-    private int _quantity = (int)1;
-    [global::System.ComponentModel.DefaultValue((int)1)]
+    private int _quantity = 1;
+    [global::System.ComponentModel.DefaultValue(1)]
     [ProtoMember(1, IsRequired = false, Name=@"quantity", DataFormat = DataFormat.TwosComplement)]
     public int quantity
     {

@@ -179,7 +179,7 @@ namespace AlveRen
         /// GUID of the cluster 
         /// </summary>
         [ProtoMember(100, IsRequired = false, Name = @"GUID", DataFormat = DataFormat.Default)]
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         public byte[] GUID
         {
             get
