@@ -99,24 +99,24 @@ namespace DordeRo.Converters
             // set after construction therefore takes effect, and no other thread can change
             // options between setting them and converting.
             NativeError ne;
-            // The same value is sent for both TargetFormat and FormatingMode.
-            int nextPage = 2;
+            // The text target, with the FormatingMode that goes with it.
+            int format = (int)WordDocumentType.Txt;
 
             lock (LicenseCollection.Instance)
             {
-                ne = SafeNativeMethods.PdfConverterSetOption(this.converter, "//ToolOptions/ProgramOptions/TargetFormat", nextPage);
+                ne = SafeNativeMethods.PdfConverterSetOption(this.converter, "//ToolOptions/ProgramOptions/TargetFormat", format);
                 if (ne != NativeError.Success)
                 {
                     throw new InvalidOperationException(DordeRo.Properties.Resources.FrameworkError + " PdfConverterSetOption(" + this.converter.ToString() +
-                            ",\"//ToolOptions/ProgramOptions/TargetFormat\", " + nextPage.ToString() + ") == " + ne.ToString());
+                            ",\"//ToolOptions/ProgramOptions/TargetFormat\", " + format.ToString() + ") == " + ne.ToString());
                 }
 
-                nextPage = 2;
-                ne = SafeNativeMethods.PdfConverterSetOption(this.converter, "//ToolOptions/FilterOptions/FormatingMode", nextPage);
+                format = (int)ReconstructionMode.Plaintext;
+                ne = SafeNativeMethods.PdfConverterSetOption(this.converter, "//ToolOptions/FilterOptions/FormatingMode", format);
                 if (ne != NativeError.Success)
                 {
                     throw new InvalidOperationException(DordeRo.Properties.Resources.FrameworkError + " PdfConverterSetOption(" + this.converter.ToString() +
-                            ",\"//ToolOptions/FilterOptions/FormatingMode\", " + nextPage.ToString() + ") == " + ne.ToString());
+                            ",\"//ToolOptions/FilterOptions/FormatingMode\", " + format.ToString() + ") == " + ne.ToString());
                 }
 
                 ne = SafeNativeMethods.PdfConverterSetOption(this.converter, "//ToolOptions/ExtractText/LineLength", this.lineLength);
