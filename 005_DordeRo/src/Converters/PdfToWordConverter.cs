@@ -194,16 +194,16 @@ namespace DordeRo.Converters
       // Native target-format codes: Rtf 0, Doc 1, Txt 2, WordML 3.
       switch (outputType) {
         case WordDocumentType.Doc:
-          integerHolder = 1;
+          integerHolder = (int)WordDocumentType.Doc;
           break;
         case WordDocumentType.Rtf:
-          integerHolder = 0;
+          integerHolder = (int)WordDocumentType.Rtf;
           break;
         case WordDocumentType.Txt:
-          integerHolder = 2;
+          integerHolder = (int)WordDocumentType.Txt;
           break;
         case WordDocumentType.WordML:
-          integerHolder = 3;
+          integerHolder = (int)WordDocumentType.WordML;
           break;
         default:
           throw new InvalidOperationException(Resources.FrameworkError +
@@ -226,16 +226,16 @@ namespace DordeRo.Converters
 
         switch (reconstructionMode) {
           case ReconstructionMode.Flowing: // 0
-            integerHolder = 0;
+            integerHolder = (int)ReconstructionMode.Flowing;
             break;
           case ReconstructionMode.Continuous: // 1
-            integerHolder = 1;
+            integerHolder = (int)ReconstructionMode.Continuous;
             break;
           case ReconstructionMode.Plaintext: // 2
-            integerHolder = 2;
+            integerHolder = (int)ReconstructionMode.Plaintext;
             break;
           case ReconstructionMode.Exact: // 3
-            integerHolder = 3;
+            integerHolder = (int)ReconstructionMode.Exact;
             break;
           default:
             throw new InvalidOperationException(Resources.FrameworkError +
@@ -255,16 +255,16 @@ namespace DordeRo.Converters
         integerHolder = 1;
         switch (imageAnchoringMode) {
           case ImageAnchoringMode.Automatic:
-            integerHolder = 1;
+            integerHolder = (int)ImageAnchoringMode.Automatic;
             break;
           case ImageAnchoringMode.Paragraph:
-            integerHolder = 2;
+            integerHolder = (int)ImageAnchoringMode.Paragraph;
             break;
           case ImageAnchoringMode.Page:
-            integerHolder = 3;
+            integerHolder = (int)ImageAnchoringMode.Page;
             break;
           case ImageAnchoringMode.RemoveImages:
-            integerHolder = 0;
+            integerHolder = (int)ImageAnchoringMode.RemoveImages;
             break;
           default:
             throw new InvalidOperationException(Resources.FrameworkError +
@@ -313,13 +313,13 @@ namespace DordeRo.Converters
         integerHolder = 2;
         switch (TextRecoveryNseType) {
           case TextRecoveryNSE.Automatic:
-            integerHolder = 2;
+            integerHolder = (int)TextRecoveryNSE.Automatic;
             break;
           case TextRecoveryNSE.Always:
-            integerHolder = 1;
+            integerHolder = (int)TextRecoveryNSE.Always;
             break;
           case TextRecoveryNSE.Never:
-            integerHolder = 0;
+            integerHolder = (int)TextRecoveryNSE.Never;
             break;
           default:
             throw new InvalidOperationException(Resources.FrameworkError +
@@ -339,13 +339,13 @@ namespace DordeRo.Converters
         integerHolder = 0;
         switch (this.TextRecoveryType) {
           case TextRecovery.Automatic:
-            integerHolder = 2;
+            integerHolder = (int)TextRecovery.Automatic;
             break;
           case TextRecovery.Always:
-            integerHolder = 1;
+            integerHolder = (int)TextRecovery.Always;
             break;
           case TextRecovery.Never:
-            integerHolder = 0;
+            integerHolder = (int)TextRecovery.Never;
             break;
           default:
             throw new InvalidOperationException(Resources.FrameworkError +
