@@ -133,19 +133,19 @@ namespace DordeRo.Converters
 
         /// <summary>
         /// Without an OutputDirectory the result goes to a unique temp file and is recorded as
-        /// same-directory. Otherwise it is named after the source: "C:\in\report.pdf" with
+        /// temporary. Otherwise it is named after the source: "C:\in\report.pdf" with
         /// OutputDirectory "D:\out" gives "D:\out\report.txt".
         /// </summary>
         internal override IConversionResult DoConversion(string source)
         {
             string outputFile = Utilities.CreateUniqueTempFileName(OutputFileExtension);
-            bool useSameDirectory = true;
+            bool deleteOutput = true;
 
             if (!String.IsNullOrEmpty(this.OutputDirectory))
             {
                 outputFile = this.OutputDirectory + "\\" + Path.GetFileNameWithoutExtension(source)
                                 + "." + this.OutputFileExtension;
-                useSameDirectory = false;
+                deleteOutput = false;
             }
 
             // With SignalError, an existing output file makes the call throw before the
@@ -178,7 +178,7 @@ namespace DordeRo.Converters
             IConversionResult cr = new ConversionResult(source, cs);
             if (cs == ConversionStatus.Success)
             {
-                cr.AddResult(outputFile, useSameDirectory);
+                cr.AddResult(outputFile, deleteOutput);
             }
             return cr;
         }

@@ -370,11 +370,11 @@ namespace DordeRo.Converters
       // Without OutputDirectory the result goes to a unique temporary file. Otherwise it is named
       // after the source, e.g. "C:\in\report.pdf" with "D:\out" and Rtf gives "D:\out\report.rtf".
       string destination = Utilities.CreateUniqueTempFileName(OutputFileExtension);
-      bool forceInputToTemp = true;
+      bool deleteOutput = true;
       
       if (!string.IsNullOrEmpty(this.OutputDirectory)) {
         destination = this.OutputDirectory + "\\" + Path.GetFileNameWithoutExtension(source) + "." + OutputFileExtension;
-        forceInputToTemp = false;
+        deleteOutput = false;
       }
 
       // Only ExistingOutputFileMode.SignalError refuses an existing destination here.
@@ -410,7 +410,7 @@ namespace DordeRo.Converters
 
       // Only a successful conversion records its output file.
       if (conversionStatus == ConversionStatus.Success) {
-        convresult.AddResult(destination, forceInputToTemp);
+        convresult.AddResult(destination, deleteOutput);
       }
 
       return convresult;
