@@ -226,14 +226,14 @@ namespace DordeRo {
                 int end = 0;
                 range = cleanRange.ToString();
                 while ((end = range.IndexOf(',', start)) != -1) {
-                    string href = range.Substring(start, end - start);
+                    string entry = range.Substring(start, end - start);
                     start = end + 1;
                     int hyphen = 0;
-                    if ((hyphen = href.IndexOf('-', 0)) != -1)  {
+                    if ((hyphen = entry.IndexOf('-', 0)) != -1)  {
                         int first = 0;
                         int last = 0;
-                        if (int.TryParse(href.Substring(0, hyphen), out first) &&
-                             int.TryParse(href.Substring(hyphen + 1), out last)) {
+                        if (int.TryParse(entry.Substring(0, hyphen), out first) &&
+                             int.TryParse(entry.Substring(hyphen + 1), out last)) {
                             // Reversed spans are accepted; "5-2" yields 2,3,4,5.
                             if (first > last) {
                                 int temp = first;
@@ -258,7 +258,7 @@ namespace DordeRo {
                     }
                     else {
                         int page;
-                        state = int.TryParse(href, out page);
+                        state = int.TryParse(entry, out page);
                         if (state) {
                             if (page > 0) {
                                 arrayList.Add(page);
@@ -310,20 +310,20 @@ namespace DordeRo {
             int hyphen = 0;
             for (int i = 0; i < this.array.Length; i++) {
                 int p = i + 1;
-                string href = "";
+                string part = "";
                 int current = this.array[i];
                 bool last = p >= this.array.Length;
                 // hyphen holds the start of the current run, or 0 when no run is open; e.g.
                 // {1,2,3,7} gives "1-3,7".
                 if (hyphen == 0) {
                     if (rangeText.Length > 0) {
-                        href = string.Format(CultureInfo.InvariantCulture, ",{0}", current);
+                        part = string.Format(CultureInfo.InvariantCulture, ",{0}", current);
                     }
                     else {
-                        href = string.Format(CultureInfo.InvariantCulture, "{0}", current);
+                        part = string.Format(CultureInfo.InvariantCulture, "{0}", current);
                     }
                     hyphen = current;
-                    rangeText.Append(href);
+                    rangeText.Append(part);
                     continue;
                 }
                 if (!last) {
@@ -335,25 +335,25 @@ namespace DordeRo {
                         continue;
                     }
                     if (hyphen == (current - 1)) {
-                        href = string.Format(CultureInfo.InvariantCulture, "-{0}", current);
+                        part = string.Format(CultureInfo.InvariantCulture, "-{0}", current);
                         hyphen = 0;
                     }
                     else {
-                        href = string.Format(CultureInfo.InvariantCulture, ",{0}", current);
+                        part = string.Format(CultureInfo.InvariantCulture, ",{0}", current);
                         hyphen = current;
                     }
-                    rangeText.Append(href);
+                    rangeText.Append(part);
                     continue;
                 }
                 if (hyphen == (current - 1)) {
-                    href = string.Format(CultureInfo.InvariantCulture, "-{0}", current);
+                    part = string.Format(CultureInfo.InvariantCulture, "-{0}", current);
                     hyphen = 0;
                 }
                 else {
-                    href = string.Format(CultureInfo.InvariantCulture, ",{0}", current);
+                    part = string.Format(CultureInfo.InvariantCulture, ",{0}", current);
                     hyphen = current;
                 }
-                rangeText.Append(href);
+                rangeText.Append(part);
                 continue;
             }
             return rangeText.ToString();
