@@ -126,7 +126,7 @@ namespace DordeRo.Pdf.Plumbing {
                 // Offsets of -12:00 or less are wrapped by adding 24 hours; e.g. -13:00 becomes
                 // +11:00.
                 if (span.TotalMinutes <= -720.0) {
-                    span += new TimeSpan(0x18, 0, 0);
+                    span += new TimeSpan(24, 0, 0);
                 }
                 if (span.TotalMinutes == 0.0) {
                     this.utcDelta = "Z";
