@@ -18,9 +18,7 @@ namespace DordeRo.Pdf.Plumbing
         {
             get
             {
-
-                Uri uri = new Uri (((PdfString) this["URI"]).Value) ;
-                return uri ;
+                return new Uri (((PdfString) this["URI"]).Value) ;
             }
         }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using System.Security.Policy;
 
 namespace DordeRo.Pdf.Reports
 {
@@ -163,7 +162,7 @@ namespace DordeRo.Pdf.Reports
 
                 if (this.traversalPath.Length > 0)
                 {
-                    location += "[path " + this.traversalPath.ToString() + "]";
+                    location += "[path " + this.traversalPath + "]";
                 }
                 return location;
             }

@@ -128,9 +128,8 @@ namespace DordeRo.Pdf.Creators.Plumbing
     {
       // Only the first process with this name is killed. When none is running, nothing happens.
       Process[] processes = Process.GetProcessesByName(ProcessName);
-      int n = processes.Length;
 
-      if (n > 0) {
+      if (processes.Length > 0) {
         Process p = processes[0];
 
         if (!p.HasExited) {
