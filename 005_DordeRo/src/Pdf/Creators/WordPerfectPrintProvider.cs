@@ -14,7 +14,7 @@ namespace DordeRo.Pdf.Creators {
         /// Pipe-delimited so a lookup can match "|.wpd|" exactly without matching a longer
         /// extension.
         /// </summary>
-        internal static string supportedExtensions2 = "|.wpd|";
+        internal static string wordPerfectExtensions = "|.wpd|";
 
         /// <summary>
         /// Creates a new instance of WordPerfectPrintProvider.
@@ -30,7 +30,7 @@ namespace DordeRo.Pdf.Creators {
         /// .wpd.
         /// </summary>
         public override string SupportedExtensions {
-            get { return supportedExtensions2; }
+            get { return wordPerfectExtensions; }
         }
 
         public override NativeError CreatePrintProvider(string strFileName, ref IntPtr pPrintProvider) {
