@@ -19,11 +19,11 @@ namespace DordeRo.Pdf.Creators.Plumbing
   /// </summary>
   public class PdfCreator : IDisposable
   {
+    XmlDocument optionsDocument;
     /// <summary>
     /// Holds the Value attribute of the SilentMode element. It stays null until SetSilentMode(true)
     /// has run, so SilentPath and PdfDocument need that call first.
     /// </summary>
-    XmlDocument optionsDocument;
     XmlNode fileNameAttribute;
 
     StatusWindowAction windowAction;
