@@ -101,14 +101,14 @@ namespace DordeRo
                                 {
                                     service = service.Substring(1);
                                 }
-                                int i1 = service.ToLower().IndexOf(".exe");
-                                if (i1 == -1)
+                                int exeIndex = service.ToLower().IndexOf(".exe");
+                                if (exeIndex == -1)
                                 {
                                     // A command line with no ".exe" throws, and later calls then
                                     // return an empty string.
                                     throw new InvalidOperationException();
                                 }
-                                service = service.Substring(0, i1 + 4);
+                                service = service.Substring(0, exeIndex + 4);
                                 CynoLio.wordFVI = FileVersionInfo.GetVersionInfo(service);
                                 // Maps the file's major version to a release name. Majors outside
                                 // 7 to 12 leave an empty string, while wordFVI still holds the
@@ -186,12 +186,12 @@ namespace DordeRo
                                 {
                                     service = service.Substring(1);
                                 }
-                                int i1 = service.ToLower().IndexOf(".exe");
-                                if (i1 == -1)
+                                int exeIndex = service.ToLower().IndexOf(".exe");
+                                if (exeIndex == -1)
                                 {
                                     throw new InvalidOperationException();
                                 }
-                                service = service.Substring(0, i1 + 4);
+                                service = service.Substring(0, exeIndex + 4);
                                 CynoLio.publisherFVI = FileVersionInfo.GetVersionInfo(service);
                                 switch (CynoLio.publisherFVI.FileMajorPart)
                                 {
