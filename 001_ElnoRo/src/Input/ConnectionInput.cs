@@ -13,7 +13,7 @@ namespace ElnoRo.Input {
             TABLE_NAME = "GenericAPIScriptTables.ConnectionInputTable";
             // A connectionType of 0 leaves the table with its name but no rows, so only the tag
             // and header rows are written.
-            if (pConInfo.connectionType != 0) { // UI Not set
+            if (pConInfo.connectionType != AlveRen.ConnectionTypeEnum.NOCONNECTION) { // UI Not set
                 AddConnectionInfo(pConInfo, bMetric);
             }
         }
