@@ -233,7 +233,7 @@ namespace ElnoRo
         /// member, adds an override whose XmlDefaultValue is null, so values equal to a declared
         /// default are still written.
         /// </summary>
-        private static XmlAttributeOverrides GenerateXmlAttributeOverrides(object type, XmlAttributeOverrides xmlAttributeOverrides, List<XmlCreator.AttributesOverrided> attributesOverrided = null) {
+        private static XmlAttributeOverrides GenerateXmlAttributeOverrides(object instance, XmlAttributeOverrides xmlAttributeOverrides, List<XmlCreator.AttributesOverrided> attributesOverrided = null) {
 
             if ( attributesOverrided == null) {
                 attributesOverrided = new List<XmlCreator.AttributesOverrided>();
@@ -242,7 +242,7 @@ namespace ElnoRo
 
             // The key uses the object's runtime type, so a derived instance gets overrides on its
             // own type.
-            foreach (var item in type.GetType().GetProperties(BindingFlags.Instance | BindingFlags.Public))
+            foreach (var item in instance.GetType().GetProperties(BindingFlags.Instance | BindingFlags.Public))
             {
 
                 if (item.PropertyType.IsPrimitive || item.PropertyType.IsEnum)
@@ -252,15 +252,15 @@ namespace ElnoRo
                     a.attribute = item.Name;
                     // The key stores ToString() of the instance; for types that do not override it
                     // this is the type name.
-                    a.type = type.ToString();
+                    a.type = instance.ToString();
 
                     // The indexer check also skips members overridden earlier under another key,
                     // since Add throws on a duplicate type and member.
-                    if (!attributesOverrided.Contains(a) && xmlAttributeOverrides[type.GetType(), a.attribute] == null)
+                    if (!attributesOverrided.Contains(a) && xmlAttributeOverrides[instance.GetType(), a.attribute] == null)
                     {
                         XmlAttributes xmlAttributes = new XmlAttributes();
                         xmlAttributes.XmlDefaultValue = null;
-                        xmlAttributeOverrides.Add(type.GetType(), item.Name, xmlAttributes);
+                        xmlAttributeOverrides.Add(instance.GetType(), item.Name, xmlAttributes);
                         attributesOverrided.Add(a);
                     }
                 }
@@ -268,13 +268,13 @@ namespace ElnoRo
                 {
                     XmlCreator.AttributesOverrided a;
                     a.attribute = item.Name;
-                    a.type = type.ToString();
+                    a.type = instance.ToString();
 
                     if (!attributesOverrided.Contains(a))
                     {
                         XmlAttributes xmlAttributes = new XmlAttributes();
                         xmlAttributes.XmlDefaultValue = null;
-                        xmlAttributeOverrides.Add(type.GetType(), item.Name, xmlAttributes);
+                        xmlAttributeOverrides.Add(instance.GetType(), item.Name, xmlAttributes);
                         attributesOverrided.Add(a);
                     }
 
@@ -283,7 +283,7 @@ namespace ElnoRo
                 {
 
                     // A null list or a generic value that is not an IList adds nothing.
-                    IList list = item.GetValue(type, null) as IList;
+                    IList list = item.GetValue(instance, null) as IList;
                     // An empty list or a list of arrays adds nothing, and only the first element is
                     // visited, so other element types in the list get no overrides.
                     if (list != null && list.Count != 0 && !list[0].GetType().IsArray)
@@ -296,9 +296,9 @@ namespace ElnoRo
                 {
                     // Null members are skipped, so their types receive no overrides from this
                     // instance.
-                    if (item.GetValue(type, null) != null)
+                    if (item.GetValue(instance, null) != null)
                     {
-                        GenerateXmlAttributeOverrides(item.GetValue(type, null), xmlAttributeOverrides, attributesOverrided);
+                        GenerateXmlAttributeOverrides(item.GetValue(instance, null), xmlAttributeOverrides, attributesOverrided);
 
                     }
                 }
