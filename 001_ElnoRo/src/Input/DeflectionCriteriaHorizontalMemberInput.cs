@@ -6,9 +6,9 @@ namespace ElnoRo.Input {
     internal class DeflectionCriteriaHorizontalMemberInput : AbsExcelWritable {
 
         /// <summary>
-        /// bColumn does not change anything shown in this table.
+        /// bMetric does not change anything shown in this table.
         /// </summary>
-        public DeflectionCriteriaHorizontalMemberInput(AlveRen.HorizontalMemberPayloadDTO.DeflectionCriteriaHorizontalMember pDeflections, bool bColumn = false) {
+        public DeflectionCriteriaHorizontalMemberInput(AlveRen.HorizontalMemberPayloadDTO.DeflectionCriteriaHorizontalMember pDeflections, bool bMetric = false) {
             TABLE_NAME = "GenericAPIScriptTables.DeflectionCriteriaHorizontalMemberInputTable";
 
             // Limits outside the range 0 to 1000 (exclusive at both ends) are replaced before
