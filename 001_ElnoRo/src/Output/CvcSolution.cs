@@ -18,7 +18,7 @@ namespace ElnoRo.Output
             // Collect all params from one object
             AlveRen.CvcSolution cvc = pSolution.horizontalSpanningSolution.cvcSolution;
             Dictionary<string, string> m_cvcSolutionParams = new Dictionary<string, string>();
-            m_cvcSolutionParams.Add("?Percentage", (System.Convert.ToString(Converter.FloatToString(cvc.percentage))));
+            m_cvcSolutionParams.Add("?Percentage", Converter.FloatToString(cvc.percentage));
             // Pass is derived here rather than read from the result: a percentage up to and
             // including 100 passes, so 100.0 gives True and 100.1 gives False.
             m_cvcSolutionParams.Add("?Pass", (System.Convert.ToString(cvc.percentage <= 100.0f)));

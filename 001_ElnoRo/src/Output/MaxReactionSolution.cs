@@ -33,9 +33,8 @@ namespace ElnoRo.Output
             mReactionParams = new Dictionary<string, string>();
             mReactionParams.Add("?BearingIndex", maxReactionByLoad.bearingIndex.ToString());
             mReactionParams.Add("?LoadType", maxReactionByLoad.loadComponentType.ToString());
-            // The outer ToString is redundant; the value is already a string.
-            mReactionParams.Add("?DownwardValue", Converter.DoubleToString(maxReactionByLoad.downwardValue).ToString());
-            mReactionParams.Add("?UpliftValue", Converter.DoubleToString(maxReactionByLoad.upliftValue).ToString());
+            mReactionParams.Add("?DownwardValue", Converter.DoubleToString(maxReactionByLoad.downwardValue));
+            mReactionParams.Add("?UpliftValue", Converter.DoubleToString(maxReactionByLoad.upliftValue));
             m_TableMultiLineInfo.Add(mReactionParams);	//add single row to complete table
         }
     }
