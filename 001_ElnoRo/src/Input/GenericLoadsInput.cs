@@ -27,7 +27,7 @@ namespace ElnoRo.Input
         /// <summary>
         /// One row per load component; a load with no components adds nothing.
         /// </summary>
-        private void AddLoadRows(GenericLoad pGenLoad, int mMemberIndex = 0, bool bIsMetric = true)
+        private void AddLoadRows(GenericLoad pGenLoad, int pMemberIndex = 0, bool bIsMetric = true)
         {
             Load pLoad = pGenLoad.load;
             foreach (LoadComponent pLoadComp in pLoad.loadComponentColl)
@@ -57,7 +57,7 @@ namespace ElnoRo.Input
                 loadRowInfo.Add("EccentricityStrongAxis", Converter.DoubleToString(pGenLoad.eccentricity.eStrongAxis));
                 loadRowInfo.Add("EccentricityWeakAxis", Converter.DoubleToString(pGenLoad.eccentricity.eWeakAxis));
                 loadRowInfo.Add("Eccentricity", pGenLoad.eccentricity.eccentricity + "");
-                loadRowInfo.Add("MemberIndex", mMemberIndex.ToString());
+                loadRowInfo.Add("MemberIndex", pMemberIndex.ToString());
 
                 m_TableMultiLineInfo.Add(loadRowInfo);
 
