@@ -14,9 +14,6 @@ namespace ElnoRo.Output
             TABLE_NAME = "GenericAPIScriptTables.NoteResults";
             m_TableMultiLineInfo = new List<Dictionary<string, string>>();
 
-            // The counter increases per note but is not written to any row.
-            int nIndex = 1;
-
             foreach (Note note in pSolution.noteColl)
             {
                 Dictionary<string, string> m_NoteParams;//collect all params from one object
@@ -27,8 +24,6 @@ namespace ElnoRo.Output
                 m_NoteParams.Add("?MessageType", note.messageType.ToString());
                 m_NoteParams.Add("?Text", CSUtil.StringUtil.GetStringFromByteArray(note.strText));
 				m_TableMultiLineInfo.Add(m_NoteParams);	//add single row to complete table
-                
-                nIndex++;
             }
         }
     }
