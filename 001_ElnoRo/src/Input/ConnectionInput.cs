@@ -1,5 +1,4 @@
 using ElnoRo;
-using System.Text;
 using static AlveRen.ConnectionInput;
 
 namespace ElnoRo.Input {
@@ -21,9 +20,6 @@ namespace ElnoRo.Input {
         #region AddMethods
 
         private void AddConnectionInfo(AlveRen.ConnectionInput pConIn, bool bMetric) {
-            // Get an encoding object for Windows-1252
-            Encoding ansiEncoding = Encoding.GetEncoding(1252);
-
             // Replaces the dictionary rather than adding to it, so every key is added once and the
             // same key added twice would throw.
             m_TableInfo = new System.Collections.Generic.Dictionary<string, string>();

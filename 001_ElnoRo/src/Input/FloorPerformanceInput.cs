@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using AlveRen;
-using System.Text;
 using static AlveRen.FloorPerformance;
 using FlexCel.Core;
 
@@ -17,8 +16,6 @@ namespace ElnoRo.Input {
         /// Shared with FloorPerformancesInput, which adds an FCIndex key to the returned table.
         /// </summary>
         public static Dictionary<string, string> AddFloorPerformance(FloorPerformance pFloorPerformance, bool bMetric) {
-            // Get an encoding object for Windows-1252
-            Encoding ansiEncoding = Encoding.GetEncoding(1252);
             Dictionary<string, string> aTable = new Dictionary<string, string>();
 
             aTable.Add("DeckingThickness", Converter.FloatToString(pFloorPerformance.deckingThickness));

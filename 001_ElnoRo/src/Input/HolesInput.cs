@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Text;
 using AlveRen;
 
 namespace ElnoRo.Input
@@ -32,7 +31,6 @@ namespace ElnoRo.Input
 
         private void AddHole(HorizontalMemberPayloadDTO.Hole pHole, bool bMetric, int index, bool bParent = true)
         {
-            Encoding encoding = Encoding.GetEncoding(1252);
             Dictionary<String, String> info = new Dictionary<string, string>();
             info.Add("Shape", pHole.shape + "");
             info.Add("Height", Converter.DoubleToString(pHole.Height));

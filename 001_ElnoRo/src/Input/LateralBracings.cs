@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Text;
 using AlveRen;
 
 namespace ElnoRo.Input
@@ -22,7 +21,6 @@ namespace ElnoRo.Input
 
         private void AddBrace(VerticalMemberPayloadDTO.LateralBracing pBrace, bool bMetric)
         {
-            Encoding encoding = Encoding.GetEncoding(1252);
             Dictionary<String, String> info = new Dictionary<string, string>();
             info.Add("BracingLocation", pBrace.bracingLocationEnum + "");
             info.Add("Elevation", Converter.DoubleToString(pBrace.elevation));

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Text;
 using AlveRen;
 
 namespace ElnoRo.Input
@@ -22,7 +21,6 @@ namespace ElnoRo.Input
             VerticalMemberPayloadDTO verticalMember = member.verticalMemberPayload;
 
             m_TableInfo = new Dictionary<string, string>();
-            Encoding encoding = Encoding.GetEncoding(1252);
 
             m_TableInfo.Add("DesignMethodology", analysis.designMethodEnum + "");
             m_TableInfo.Add("DesignEngineMemberType", member.memberTypeEnum + "");
