@@ -18,13 +18,13 @@ using Xunit;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// The WinForms tests of 001_ElnoRo run alone: Mono's WinForms keeps one message loop a thread.
+    /// The WinForms tests of ElnoRo run alone: Mono's WinForms keeps one message loop a thread.
     /// </summary>
     [CollectionDefinition("ElnoRo", DisableParallelization = true)]
     public class ElnoRoCollection { }
 
     /// <summary>
-    /// Jobs A-D of 001_ElnoRo as the desktop program calls them, on reports built here; the
+    /// The jobs of ElnoRo as the desktop program calls them, on reports built here; the
     /// selection dialog and the message boxes that follow are answered as a user would.
     /// </summary>
     [Collection("ElnoRo")]

@@ -1,5 +1,5 @@
 // Stand-in for the FlexCel.Core part of TMS FlexCel (a commercial .xls library that cannot be had
-// here): only the types and members 001_ElnoRo calls. XlsFile (XlsFile.cs) hands the work on to NPOI.
+// here): only the types and members ElnoRo calls. XlsFile (XlsFile.cs) hands the work on to NPOI.
 using System.Drawing;
 
 namespace FlexCel.Core

@@ -1,5 +1,5 @@
 // Stand-in for FlexCel.XlsAdapter.XlsFile of TMS FlexCel (a commercial .xls library that cannot be
-// had here): only the members 001_ElnoRo calls, with 1-based sheets, rows and columns, handing the
+// had here): only the members ElnoRo calls, with 1-based sheets, rows and columns, handing the
 // work on to NPOI's HSSF (.xls) workbook.
 using System;
 using System.IO;
